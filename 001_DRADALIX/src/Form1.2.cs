@@ -1,0 +1,1215 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing.Printing;
+
+using DRADALIX.PersonalInfo;
+using DRADALIX.Location;
+using DRADALIX.USA;
+using ElleNia.Components.Forms;
+
+using FormatNumericUpDown;
+
+namespace DRADALIX
+{
+    public partial class Form1 : Form
+    {
+        #region Properties
+
+        /// <summary>
+        /// Captured once, when the form is constructed, so it does not advance while the form stays
+        /// open.
+        /// </summary>
+        private readonly DateTime ACTUAL_DATE = DateTime.Now;
+
+        int version = 1;
+
+        #region Birth
+
+        #region System
+        private string BirthSystemProvider
+        {
+            get
+            {
+                return birthSystemProvider.Text;
+            }
+            set
+            {
+                birthSystemProvider.Text = value;
+            }
+        }
+        private DateTime? BirthHeadRegistDate
+        {
+            get
+            {
+                // An unticked picker reads as null whatever date it shows.
+                if (birthHeadRegistDate.Checked)	
+                    return birthHeadRegistDate.Value;
+                else	
+                    return null;
+            }
+            set
+            {
+                if (value == null)
+                {
+                    birthHeadRegistDate.Checked = false;
+                    // A null value parks the hidden date at MaxDate so the picker holds a
+                    // predictable value while unticked.
+                    birthHeadRegistDate.Value = birthHeadRegistDate.MaxDate;
+                }
+                else
+                {
+                    birthHeadRegistDate.Checked = true;
+                    birthHeadRegistDate.Value = (DateTime)value;
+                }
+            }
+        }
+        private District BirthHeadDistrict
+        {
+            get
+            {
+                return birthHeadDistrict.SelectedItem as District;
+            }
+            set
+            {
+                birthHeadDistrict.SelectedItem = value;
+            }
+        }
+        private int? BirthHeadDocYear
+        {
+            get
+            {
+                // Empty text means no value was entered. Otherwise the control's Value is cast to
+                // int, dropping any fraction.
+                if (!string.IsNullOrEmpty(birthHeadDocYear.Text))
+                    return (int)birthHeadDocYear.Value;
+                else
+                    return null;
+            }
+            set
+            {
+                // Null clears the text, which the getter then reads back as null.
+                if (value != null)
+                    birthHeadDocYear.Text = value.ToString();
+                else
+                    birthHeadDocYear.Text = String.Empty;
+            }
+        }
+        private int? BirthHeadDocNumber
+        {
+            get
+            {
+                if (!string.IsNullOrEmpty(birthHeadDocNumber.Text))
+                    return (int)birthHeadDocNumber.Value;
+                else
+                    return null;
+            }
+            set
+            {
+                if (value != null)
+                    birthHeadDocNumber.Text = value.ToString();
+                else
+                    birthHeadDocNumber.Text = String.Empty;
+            }
+        }
+        #endregion
+
+        #region Child
+        private District BirthDistrict
+        {
+            get
+            {
+                // The district lives in Tag and the text only mirrors it. Editing the text by hand
+                // does not change what this getter returns.
+                return birthDistrict.Tag as District;
+            }
+            set
+            {
+                if (value == null)
+                    birthDistrict.Text = String.Empty;
+                else
+                    birthDistrict.Text = value.Text;
+                // Tag is written after Text on both branches, so null leaves both an empty text
+                // and a null Tag.
+                birthDistrict.Tag = value;
+            }
+        }
+        private int BirthDocYear
+        {
+            get
+            {
+                // Convert.ToInt32 throws FormatException on empty or non-numeric text, so callers
+                // must ensure the field holds a number before reading it.
+                return Convert.ToInt32(birthDocYear.Text);
+            }
+            set
+            {
+                birthDocYear.Text = value.ToString();
+            }
+        }
+        private int BirthDocNumber
+        {
+            get
+            {
+                return Convert.ToInt32(birthDocNumber.Text);
+            }
+            set
+            {
+                birthDocNumber.Text = value.ToString();
+            }
+        }
+        private IDictionaryElement BirthRegistReason
+        {
+            get
+            {
+                return birthRegistReason.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthRegistReason.SelectedItem = value;
+            }
+        }
+        private Location.Country BirthRegistCountry
+        {
+            get
+            {
+                return birthRegistCountry.SelectedItem as Location.Country;
+            }
+            set
+            {
+                birthRegistCountry.SelectedItem = value;
+            }
+        }
+        private DateTime? BirthRegistDate
+        {
+            get
+            {
+                // This never returns null even though the type allows it; a null passed to the
+                // setter reads back as MaxDate.
+                return birthRegistDate.Value;
+            }
+            set
+            {
+                if (value != null)
+                    birthRegistDate.Value = (DateTime)value;
+                else
+                    birthRegistDate.Value = birthRegistDate.MaxDate;
+            }
+        }
+        private IDictionaryElement BirthChildGender
+        {
+            get
+            {
+                return birthChildGender.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthChildGender.SelectedItem = value;
+            }
+        }
+        private UnknownObject<int?> BirthChildWeight
+        {
+            get
+            {
+                // These properties have three states. A ticked Unknown box wins over any typed
+                // text and gives an unknown value. Empty text gives a known null. Otherwise the
+                // control's numeric value is returned.
+                if (birthChildWeightUnknown.Checked)
+                    return new UnknownObject<int?>();
+                else
+                {
+                    if (String.IsNullOrEmpty(birthChildWeight.Text))
+                        return new UnknownObject<int?>(null);
+                    else
+                        return new UnknownObject<int?>((int?)birthChildWeight.Value);
+                }
+            }
+            set
+            {
+                // When the value is unknown only the box is ticked and the old number text stays
+                // in the field; the getter ignores it while the box is ticked.
+                if (value.IsUnknown)
+                    birthChildWeightUnknown.Checked = true;
+                else
+                {
+                    birthChildWeightUnknown.Checked = false;
+                    // The null check is needed because Value.Value is read on the next line.
+                    if (value.Value != null)
+                        birthChildWeight.Text = value.Value.Value.ToString();
+                    else
+                        birthChildWeight.Text = string.Empty;
+                }
+            }
+        }
+        private UnknownObject<int?> BirthChildLength
+        {
+            get
+            {
+                if (birthChildLengthUnknown.Checked)
+                    return new UnknownObject<int?>();
+                else
+                {
+                    if (String.IsNullOrEmpty(birthChildLength.Text))
+                        return new UnknownObject<int?>(null);
+                    else
+                        return new UnknownObject<int?>((int?)birthChildLength.Value);
+                }
+            }
+            set
+            {
+                if (value.IsUnknown)
+                    birthChildLengthUnknown.Checked = true;
+                else
+                {
+                    birthChildLengthUnknown.Checked = false;
+                    if (value.Value != null)
+                        birthChildLength.Text = value.Value.Value.ToString();
+                    else
+                        birthChildLength.Text = string.Empty;
+                }
+            }
+        }
+        private IDictionaryElement BirthLiveliness
+        {
+            get
+            {
+                return birthLiveliness.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthLiveliness.SelectedItem = value;
+            }
+        }
+        private IDictionaryElement BirthEmbryoDeath
+        {
+            get
+            {
+                return birthEmbryoDeath.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthEmbryoDeath.SelectedItem = value;
+            }
+        }
+        private UnknownObject<DateTime?> BirthChildBirthDate
+        {
+            get
+            {
+                // This never returns an unknown value; the picker's current value is always
+                // wrapped, so the "unknown" state cannot be read back from the form.
+                return new UnknownObject<DateTime?>(birthChildBirthDate.Value);
+            }
+            set
+            {
+                if (value.Value != null)
+                    birthChildBirthDate.Value = (DateTime)value.Value;
+                else
+                {
+                    // When MaxDate's midnight falls before MinDate (an allowed range inside one
+                    // day), assigning MaxDate.Date would be out of range and throw
+                    // ArgumentOutOfRangeException, so MaxDate itself is used. Otherwise the date
+                    // is parked at the start of the last allowed day.
+                    if (birthChildBirthDate.MaxDate.Date < birthChildBirthDate.MinDate)
+                        birthChildBirthDate.Value = birthChildBirthDate.MaxDate;
+                    else
+                        birthChildBirthDate.Value = birthChildBirthDate.MaxDate.Date;
+                }
+            }
+        }
+        private PersonalInfo.Pesel BirthChildPesel
+        {
+            get
+            {
+                if (birthChildPeselUnknown.Checked)
+                    return new PersonalInfo.Pesel();
+                else
+                {
+                    try
+                    {
+                        // The series part is padded to three digits, so 7 becomes "007".
+                        // Convert.ToChar(string) throws FormatException when the control-code text
+                        // is not exactly one character, for example when it is empty, so an
+                        // incomplete entry lands in the catch blocks below.
+                        return new Pesel(birthChildPesel1.Text,
+                            string.Format("{0:000}", birthChildPesel2.Value),
+                            Convert.ToChar(birthChildPesel3.SelectedItem),
+                            Convert.ToChar(birthChildPesel4.Text));
+                    }
+                    catch (FormatException)
+                    {
+                        // Null means the typed number is incomplete or rejected by Pesel. It is
+                        // distinct from new Pesel(), which means the number is marked unknown.
+                        return null;
+                    }
+                    catch (ArgumentException)
+                    {
+                        // ArgumentNullException derives from ArgumentException, so a null part
+                        // also ends here, as does any argument check inside Pesel.
+                        return null;
+                    }
+                }
+            }
+            set
+            {
+                // Null clears every part and unticks Unknown, so the form looks freshly blank
+                // rather than marked unknown.
+                if (value == null)
+                {
+                    birthChildPeselUnknown.Checked = false;
+                    birthChildPesel1.Text = String.Empty;
+                    // The series box is reset to its Minimum rather than blanked, because a
+                    // numeric Value cannot be empty.
+                    birthChildPesel2.Value = birthChildPesel2.Minimum;
+                    birthChildPesel3.SelectedIndex = -1;
+                    birthChildPesel4.Text = String.Empty;
+                }
+                else
+                {
+                    if (value.IsUnknown)
+                        birthChildPeselUnknown.Checked = true;
+                    else
+                    {
+                        birthChildPeselUnknown.Checked = false;
+
+                        birthChildPesel1.Text = value.BirthDate;
+                        // The series string is converted back to a number here, so "007" is shown
+                        // as 7 and padded again by the getter.
+                        birthChildPesel2.Value = Convert.ToInt32(value.Series);
+                        // The gender combo must hold strings, because an item that does not equal
+                        // Gender.ToString() cannot be selected.
+                        birthChildPesel3.SelectedItem = value.Gender.ToString();
+                        birthChildPesel4.Text = value.ControlCode.ToString();
+                    }
+                }
+            }
+        }
+        private Location.Country BirthChildNationality
+        {
+            get
+            {
+                // A ticked Unknown box returns the Country.Unknown sentinel instead of the combo's
+                // selection.
+                if (birthChildNationalityUnknown.Checked)
+                    return DRADALIX.Location.Country.Unknown;
+                else
+                    return birthChildNationality.SelectedItem as Location.Country;
+            }
+            set
+            {
+                if (value == null)
+                {
+                    birthChildNationalityUnknown.Checked = false;
+                    // Null unticks Unknown and clears the selection, giving an empty field rather
+                    // than an unknown one.
+                    birthChildNationality.SelectedIndex = -1;
+                }
+                else
+                {
+                    // The Unknown sentinel is recognised by Equals and maps to the ticked box. The
+                    // combo's selection is left as it was in that case.
+                    if (value.Equals(DRADALIX.Location.Country.Unknown))
+                    {
+                        birthChildNationalityUnknown.Checked = true;
+                    }
+                    else
+                    {
+                        birthChildNationalityUnknown.Checked = false;
+                        birthChildNationality.SelectedItem = value;
+                    }
+                }
+            }
+        }
+        private IDictionaryElement BirthPlurality
+        {
+            get
+            {
+                return birthPlurality.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthPlurality.SelectedItem = value;
+            }
+        }
+        private UnknownObject<int?> BirthPregnancyPeriod
+        {
+            get
+            {
+                if (birthPregnancyPeriodUnknown.Checked)
+                    return new UnknownObject<int?>();
+                else
+                {
+                    if (String.IsNullOrEmpty(birthPregnancyPeriod.Text))
+                        return new UnknownObject<int?>(null);
+                    else
+                        return new UnknownObject<int?>((int?)birthPregnancyPeriod.Value);
+                }
+            }
+            set
+            {
+                if (value.IsUnknown)
+                    birthPregnancyPeriodUnknown.Checked = true;
+                else
+                {
+                    birthPregnancyPeriodUnknown.Checked = false;
+                    if (value.Value != null)
+                        birthPregnancyPeriod.Text = value.Value.Value.ToString();
+                    else
+                        birthPregnancyPeriod.Text = string.Empty;
+                }
+            }
+        }
+        private IDictionaryElement BirthBirthPlace
+        {
+            get
+            {
+                return birthBirthPlace.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthBirthPlace.SelectedItem = value;
+            }
+        }
+        private UnknownObject<int?> BirthGeneralBirthOrder
+        {
+            get
+            {
+                if (birthGeneralBirthOrderUnknown.Checked)
+                    return new UnknownObject<int?>();
+                else
+                {
+                    if (String.IsNullOrEmpty(birthGeneralBirthOrder.Text))
+                        return new UnknownObject<int?>(null);
+                    else
+                        return new UnknownObject<int?>((int?)birthGeneralBirthOrder.Value);
+                }
+            }
+            set
+            {
+                if (value.IsUnknown)
+                    birthGeneralBirthOrderUnknown.Checked = true;
+                else
+                {
+                    birthGeneralBirthOrderUnknown.Checked = false;
+                    if (value.Value != null)
+                        birthGeneralBirthOrder.Text = value.Value.Value.ToString();
+                    else
+                        birthGeneralBirthOrder.Text = string.Empty;
+                }
+            }
+        }
+        private UnknownObject<int?> BirthLiveBirthOrder
+        {
+            get
+            {
+                if (birthLiveBirthOrderUnknown.Checked)
+                    return new UnknownObject<int?>();
+                else
+                {
+                    if (String.IsNullOrEmpty(birthLiveBirthOrder.Text))
+                        return new UnknownObject<int?>(null);
+                    else
+                        return new UnknownObject<int?>((int?)birthLiveBirthOrder.Value);
+                }
+            }
+            set
+            {
+                if (value.IsUnknown)
+                    birthLiveBirthOrderUnknown.Checked = true;
+                else
+                {
+                    birthLiveBirthOrderUnknown.Checked = false;
+                    if (value.Value != null)
+                        birthLiveBirthOrder.Text = value.Value.Value.ToString();
+                    else
+                        birthLiveBirthOrder.Text = string.Empty;
+                }
+            }
+        }
+        private UnknownObject<int?> BirthMarriageBirthOrder
+        {
+            get
+            {
+                if (birthMarriageBirthOrderUnknown.Checked)
+                    return new UnknownObject<int?>();
+                else
+                {
+                    if (String.IsNullOrEmpty(birthMarriageBirthOrder.Text))
+                        return new UnknownObject<int?>(null);
+                    else
+                        return new UnknownObject<int?>((int?)birthMarriageBirthOrder.Value);
+                }
+            }
+            set
+            {
+                if (value.IsUnknown)
+                    birthMarriageBirthOrderUnknown.Checked = true;
+                else
+                {
+                    birthMarriageBirthOrderUnknown.Checked = false;
+                    if (value.Value != null)
+                        birthMarriageBirthOrder.Text = value.Value.Value.ToString();
+                    else
+                        birthMarriageBirthOrder.Text = string.Empty;
+                }
+            }
+        }
+        private UnknownObject<DateTime?> BirthLastBirthDate
+        {
+            get
+            {
+                // For these dates an unticked picker means unknown. The head registration date
+                // instead maps an unticked picker to plain null.
+                if (birthLastBirthDate.Checked)
+                    return new UnknownObject<DateTime?>(birthLastBirthDate.Value);
+                else
+                    return new UnknownObject<DateTime?>();
+            }
+            set
+            {
+                if (value.IsUnknown)
+                    birthLastBirthDate.Checked = false;
+                else
+                {
+                    birthLastBirthDate.Checked = true;
+                    if (value.Value != null)
+                        birthLastBirthDate.Value = (DateTime)value.Value;
+                    else
+                        birthLastBirthDate.Value = birthLastBirthDate.MaxDate;
+                }
+                // The handler is called directly with null sender and args, so it must not
+                // dereference either. This lets dependent updates run even when the assignment
+                // left the picker's value unchanged and raised no event.
+                birthLastBirthDate_ValueChanged(null, null);
+            }
+        }
+        private IDictionaryElement BirthLastBirthLiveliness
+        {
+            get
+            {
+                return birthLastBirthLiveliness.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthLastBirthLiveliness.SelectedItem = value;
+            }
+        }
+        private UnknownObject<DateTime?> BirthMarriageDate
+        {
+            get
+            {
+                if (birthMarriageDate.Checked)
+                    return new UnknownObject<DateTime?>(birthMarriageDate.Value);
+                else
+                    return new UnknownObject<DateTime?>();
+            }
+            set
+            {
+                if (value.IsUnknown)
+                {
+                    birthMarriageDate.Checked = false;
+                    // Unlike the other date setters, this one also parks the picker at MaxDate
+                    // when the value is unknown.
+                    birthMarriageDate.Value = birthMarriageDate.MaxDate;
+                }
+                else
+                {
+                    birthMarriageDate.Checked = true;
+                    if (value.Value != null)
+                        birthMarriageDate.Value = (DateTime)value.Value;
+                    else
+                        birthMarriageDate.Value = birthMarriageDate.MaxDate;
+                }
+                birthMarriageDate_ValueChanged(null, null);
+            }
+        }
+        private UnknownObject<DateTime?> BirthMotherBirthDate
+        {
+            get
+            {
+                if (birthMotherBirthDate.Checked)
+                    return new UnknownObject<DateTime?>(birthMotherBirthDate.Value);
+                else
+                    return new UnknownObject<DateTime?>();
+            }
+            set
+            {
+                if (value.IsUnknown)
+                    birthMotherBirthDate.Checked = false;
+                else
+                {
+                    birthMotherBirthDate.Checked = true;
+                    if (value.Value != null)
+                        birthMotherBirthDate.Value = (DateTime)value.Value;
+                    else
+                        birthMotherBirthDate.Value = birthMotherBirthDate.MaxDate;
+                }
+                birthMotherBirthDate_ValueChanged(null, null);
+            }
+        }
+        private UnknownObject<DateTime?> BirthFatherBirthDate
+        {
+            get
+            {
+                if (birthFatherBirthDate.Checked)
+                    return new UnknownObject<DateTime?>(birthFatherBirthDate.Value);
+                else
+                    return new UnknownObject<DateTime?>();
+            }
+            set
+            {
+                if (value.IsUnknown)
+                    birthFatherBirthDate.Checked = false;
+                else
+                {
+                    birthFatherBirthDate.Checked = true;
+                    if (value.Value != null)
+                        birthFatherBirthDate.Value = (DateTime)value.Value;
+                    else
+                        birthFatherBirthDate.Value = birthFatherBirthDate.MaxDate;
+                }
+                birthFatherBirthDate_ValueChanged(null, null);
+            }
+        }
+        private PersonalInfo.Pesel BirthMotherPesel
+        {
+            get
+            {
+                if (birthMotherPeselUnknown.Checked)
+                    return new PersonalInfo.Pesel();
+                else
+                {
+                    try
+                    {
+                        // Same construction and failure rules as the child's number: an incomplete
+                        // entry gives null, a ticked box gives an unknown Pesel.
+                        return new Pesel(birthMotherPesel1.Text,
+                            string.Format("{0:000}", birthMotherPesel2.Value),
+                            Convert.ToChar(birthMotherPesel3.SelectedItem),
+                            Convert.ToChar(birthMotherPesel4.Text));
+                    }
+                    catch (FormatException)
+                    {
+                        return null;
+                    }
+                    catch (ArgumentException)
+                    {
+                        return null;
+                    }
+                }
+            }
+            set
+            {
+                if (value == null)
+                {
+                    birthMotherPeselUnknown.Checked = false;
+                    birthMotherPesel1.Text = String.Empty;
+                    // Reset the same way as the child's number: Unknown unticked, every part
+                    // cleared, series at its Minimum.
+                    birthMotherPesel2.Value = birthMotherPesel2.Minimum;
+                    birthMotherPesel3.SelectedIndex = -1;
+                    birthMotherPesel4.Text = String.Empty;
+                }
+                else
+                {
+                    if (value.IsUnknown)
+                        birthMotherPeselUnknown.Checked = true;
+                    else
+                    {
+                        birthMotherPeselUnknown.Checked = false;
+
+                        birthMotherPesel1.Text = value.BirthDate;
+                        birthMotherPesel2.Value = Convert.ToInt32(value.Series);
+                        birthMotherPesel3.SelectedItem = value.Gender.ToString();
+                        birthMotherPesel4.Text = value.ControlCode.ToString();
+                    }
+                }
+            }
+        }
+        private PersonalInfo.Pesel BirthFatherPesel
+        {
+            get
+            {
+                if (birthFatherPeselUnknown.Checked)
+                    return new PersonalInfo.Pesel();
+                else
+                {
+                    try
+                    {
+                        // Same construction and failure rules as the child's number: an incomplete
+                        // entry gives null, a ticked box gives an unknown Pesel.
+                        return new Pesel(birthFatherPesel1.Text,
+                            string.Format("{0:000}", birthFatherPesel2.Value),
+                            Convert.ToChar(birthFatherPesel3.SelectedItem),
+                            Convert.ToChar(birthFatherPesel4.Text));
+                    }
+                    catch (FormatException)
+                    {
+                        return null;
+                    }
+                    catch (ArgumentException)
+                    {
+                        return null;
+                    }
+                }
+            }
+            set
+            {
+                if (value == null)
+                {
+                    birthFatherPeselUnknown.Checked = false;
+                    birthFatherPesel1.Text = String.Empty;
+                    // Reset the same way as the child's number: Unknown unticked, every part
+                    // cleared, series at its Minimum.
+                    birthFatherPesel2.Value = birthFatherPesel2.Minimum;
+                    birthFatherPesel3.SelectedIndex = -1;
+                    birthFatherPesel4.Text = String.Empty;
+                }
+                else
+                {
+                    if (value.IsUnknown)
+                        birthFatherPeselUnknown.Checked = true;
+                    else
+                    {
+                        birthFatherPeselUnknown.Checked = false;
+
+                        birthFatherPesel1.Text = value.BirthDate;
+                        birthFatherPesel2.Value = Convert.ToInt32(value.Series);
+                        birthFatherPesel3.SelectedItem = value.Gender.ToString();
+                        birthFatherPesel4.Text = value.ControlCode.ToString();
+                    }
+                }
+            }
+        }
+        private Location.Country BirthMotherCountry
+        {
+            get
+            {
+                return birthMotherCountry.SelectedItem as Location.Country;
+            }
+            set
+            {
+                // An Unknown country is first shown as Local. The assignment on the next line then
+                // runs for every value and decides the final selection.
+                if (value != null && value.Equals(DRADALIX.Location.Country.Unknown))
+                    birthMotherCountry.SelectedItem = DRADALIX.Location.Country.Local;
+                birthMotherCountry.SelectedItem = value;
+            }
+        }
+        private Location.Country BirthFatherCountry
+        {
+            get
+            {
+                return birthFatherCountry.SelectedItem as Location.Country;
+            }
+            set
+            {
+                // Same two-step selection as for the mother's country.
+                if (value != null && value.Equals(DRADALIX.Location.Country.Unknown))
+                    birthFatherCountry.SelectedItem = DRADALIX.Location.Country.Local;
+                birthFatherCountry.SelectedItem = value;
+            }
+        }
+        private Location.Voivodship BirthMotherVoivodship
+        {
+            get
+            {
+                return birthMotherVoivodship.SelectedItem as Location.Voivodship;
+            }
+            set
+            {
+                birthMotherVoivodship.SelectedItem = value;
+            }
+        }
+        private Location.Voivodship BirthFatherVoivodship
+        {
+            get
+            {
+                return birthFatherVoivodship.SelectedItem as Location.Voivodship;
+            }
+            set
+            {
+                birthFatherVoivodship.SelectedItem = value;
+            }
+        }
+        private Location.Poviat BirthMotherPoviat
+        {
+            get
+            {
+                return birthMotherPoviat.SelectedItem as Location.Poviat;
+            }
+            set
+            {
+                birthMotherPoviat.SelectedItem = value;
+            }
+        }
+        private Location.Poviat BirthFatherPoviat
+        {
+            get
+            {
+                return birthFatherPoviat.SelectedItem as Location.Poviat;
+            }
+            set
+            {
+                birthFatherPoviat.SelectedItem = value;
+            }
+        }
+        private Location.Commune BirthMotherCommune
+        {
+            get
+            {
+                return birthMotherCommune.SelectedItem as Location.Commune;
+            }
+            set
+            {
+                birthMotherCommune.SelectedItem = value;
+            }
+        }
+        private Location.Commune BirthFatherCommune
+        {
+            get
+            {
+                return birthFatherCommune.SelectedItem as Location.Commune;
+            }
+            set
+            {
+                birthFatherCommune.SelectedItem = value;
+            }
+        }
+        private Location.Locality BirthMotherLocality
+        {
+            get
+            {
+                return birthMotherLocality.SelectedItem as Location.Locality;
+            }
+            set
+            {
+                birthMotherLocality.SelectedItem = value;
+            }
+        }
+        private Location.Locality BirthFatherLocality
+        {
+            get
+            {
+                return birthFatherLocality.SelectedItem as Location.Locality;
+            }
+            set
+            {
+                birthFatherLocality.SelectedItem = value;
+            }
+        }
+        private LocationInfo BirthMotherLocationInfo
+        {
+            get
+            {
+                // A ticked Unknown box yields an empty LocationInfo. Otherwise the five combo
+                // selections are combined by LocationInfo.Create, whatever state each one is in.
+                if (birthMotherLocationUnknown.Checked)
+                    return new LocationInfo();
+                else
+                    return LocationInfo.Create(this.BirthMotherCountry,
+                        this.BirthMotherVoivodship,
+                        this.BirthMotherPoviat,
+                        this.BirthMotherCommune,
+                        this.BirthMotherLocality);
+            }
+            set
+            {
+                if (value == null)
+                {
+                    // Null only unticks Unknown and clears the country; the voivodship, poviat,
+                    // commune and locality selections are not reset here.
+                    birthMotherLocationUnknown.Checked = false;
+                    this.BirthMotherCountry = null;
+                }
+                else
+                {
+                    if (value.IsUnknown)
+                        birthMotherLocationUnknown.Checked = true;
+                    else
+                    {
+                        birthMotherLocationUnknown.Checked = false;
+                        // Levels are assigned from country down to locality. Keep this order if
+                        // the narrower lists depend on the broader selection.
+                        this.BirthMotherCountry = value.ForeignCountry;
+                        this.BirthMotherVoivodship = value.Voivodship;
+                        this.BirthMotherPoviat = value.Poviat;
+                        this.BirthMotherCommune = value.Commune;
+                        this.BirthMotherLocality = value.Locality;
+                    }
+                }
+            }
+        }
+        private LocationInfo BirthFatherLocationInfo
+        {
+            get
+            {
+                if (birthFatherLocationUnknown.Checked)
+                    return new LocationInfo();
+                else
+                    return LocationInfo.Create(this.BirthFatherCountry,
+                        this.BirthFatherVoivodship,
+                        this.BirthFatherPoviat,
+                        this.BirthFatherCommune,
+                        this.BirthFatherLocality);
+            }
+            set
+            {
+                if (value == null)
+                {
+                    // Null only unticks Unknown and clears the country, as for the mother.
+                    birthFatherLocationUnknown.Checked = false;
+                    this.BirthFatherCountry = null;
+                }
+                else
+                {
+                    if (value.IsUnknown)
+                        birthFatherLocationUnknown.Checked = true;
+                    else
+                    {
+                        birthFatherLocationUnknown.Checked = false;
+                        this.BirthFatherCountry = value.ForeignCountry;
+                        this.BirthFatherVoivodship = value.Voivodship;
+                        this.BirthFatherPoviat = value.Poviat;
+                        this.BirthFatherCommune = value.Commune;
+                        this.BirthFatherLocality = value.Locality;
+                    }
+                }
+            }
+        }
+        private IDictionaryElement BirthMotherMaritalStatus
+        {
+            get
+            {
+                return birthMotherMaritalStatus.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthMotherMaritalStatus.SelectedItem = value;
+            }
+        }
+        private IDictionaryElement BirthFatherMaritalStatus
+        {
+            get
+            {
+                return birthFatherMaritalStatus.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthFatherMaritalStatus.SelectedItem = value;
+            }
+        }
+        private IDictionaryElement BirthMotherEducation
+        {
+            get
+            {
+                return birthMotherEducation.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthMotherEducation.SelectedItem = value;
+            }
+        }
+        private IDictionaryElement BirthFatherEducation
+        {
+            get
+            {
+                return birthFatherEducation.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthFatherEducation.SelectedItem = value;
+            }
+        }
+        private IDictionaryElement BirthMotherIncomeSource
+        {
+            get
+            {
+                return birthMotherIncomeSource.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthMotherIncomeSource.SelectedItem = value;
+            }
+        }
+        private IDictionaryElement BirthFatherIncomeSource
+        {
+            get
+            {
+                return birthFatherIncomeSource.SelectedItem as IDictionaryElement;
+            }
+            set
+            {
+                birthFatherIncomeSource.SelectedItem = value;
+            }
+        }
+        #endregion
+        #endregion
+        #region Marriage
+        #region System
+        private string MarriageSystemProvider
+        {
+            get
+            {
+                return marriageSystemProvider.Text;
+            }
+            set
+            {
+                marriageSystemProvider.Text = value;
+            }
+        }
+        private DateTime? MarriageHeadRegistDate
+        {
+            get
+            {
+                if (marriageHeadRegistDate.Checked)	
+                    return marriageHeadRegistDate.Value;
+                else	
+                    return null;
+            }
+            set
+            {
+                if (value == null)
+                {
+                    marriageHeadRegistDate.Checked = false;
+                    // As for the birth header, a null value unticks the picker and parks its
+                    // hidden date at MaxDate.
+                    marriageHeadRegistDate.Value = marriageHeadRegistDate.MaxDate;
+                }
+                else
+                {
+                    marriageHeadRegistDate.Checked = true;
+                    marriageHeadRegistDate.Value = (DateTime)value;
+                }
+            }
+        }
+        private District MarriageHeadDistrict
+        {
+            get
+            {
+                return marriageHeadDistrict.SelectedItem as District;
+            }
+            set
+            {
+                marriageHeadDistrict.SelectedItem = value;
+            }
+        }
+        private int? MarriageHeadDocYear
+        {
+            get
+            {
+                if (!string.IsNullOrEmpty(marriageHeadDocYear.Text))
+                    return (int)marriageHeadDocYear.Value;
+                else
+                    return null;
+            }
+            set
+            {
+                if (value != null)
+                    marriageHeadDocYear.Text = value.ToString();
+                else
+                    marriageHeadDocYear.Text = String.Empty;
+            }
+        }
+        private int? MarriageHeadDocNumber
+        {
+            get
+            {
+                if (!string.IsNullOrEmpty(marriageHeadDocNumber.Text))
+                    return (int)marriageHeadDocNumber.Value;
+                else
+                    return null;
+            }
+            set
+            {
+                if (value != null)
+                    marriageHeadDocNumber.Text = value.ToString();
+                else
+                    marriageHeadDocNumber.Text = String.Empty;
+            }
+        }
+        #endregion
+
+        #region Groom
+        private District MarriageDistrict
+        {
+            get
+            {
+                // Like the birth district, the value is held in Tag, and Text only displays
+                // value.Text.
+                return marriageDistrict.Tag as District;
+            }
+            set
+            {
+                if (value == null)
+                    marriageDistrict.Text = String.Empty;
+                else
+                    marriageDistrict.Text = value.Text;
+                marriageDistrict.Tag = value;
+            }
+        }
+        #endregion
+        #endregion
+        #region Death
+        #endregion Death
+
+        #endregion
+
+        #region Constructor
+
+        #region Form1
+
+        public Form1()
+        {
+            #region Form Initialize
+            // InitializeComponent must run first, because every later step uses the controls it
+            // creates.
+            InitializeComponent();
+            // All field labels are set up before any field controls, for the birth, marriage and
+            // death sections in turn.
+            this.InitBirthFieldLabels();
+            this.InitMarriageFieldLabels();
+            this.InitDeathFieldLabels();
+            this.InitBirthFieldControls();
+            this.InitMarriageFieldControls();
+            this.InitDeathFieldControls();
+
+            // The second panel of each split container starts hidden.
+            this.splitContainer1.Panel2Collapsed = true;
+            this.splitContainer2.Panel2Collapsed = true;
+            this.splitContainer3.Panel2Collapsed = true;
+            this.splitContainer4.Panel2Collapsed = true;
+
+            // The window title shows the assembly's product version.
+            this.Text = "DRADALIX (wersja: " + System.Windows.Forms.Application.ProductVersion + ")   ";
+
+            // Any change to a birth header field (district, document number or year) re-evaluates
+            // whether the birth Add button is enabled.
+            this.birthHeadDistrict.SelectedIndexChanged += new EventHandler(EnableBirthAddButton);
+            this.birthHeadDocNumber.TextChanged += new EventHandler(EnableBirthAddButton);
+            this.birthHeadDocYear.TextChanged += new EventHandler(EnableBirthAddButton);
+
+            // Same rule for the marriage header fields.
+            this.marriageHeadDistrict.SelectedIndexChanged += new EventHandler(EnableMarriageAddButton);
+            this.marriageHeadDocNumber.TextChanged += new EventHandler(EnableMarriageAddButton);
+            this.marriageHeadDocYear.TextChanged += new EventHandler(EnableMarriageAddButton);
+
+            // Same rule for the death header fields.
+            this.deathHeadDistrict.SelectedIndexChanged += new EventHandler(EnableDeathAddButton);
+            this.deathHeadDocNumber.TextChanged += new EventHandler(EnableDeathAddButton);
+            this.deathHeadDocYear.TextChanged += new EventHandler(EnableDeathAddButton);
+            #endregion Form Initialize
+
+            // The entry grids and the report grids all go through the same InitDGV setup.
+            InitDGV(birthDGV);
+            InitDGV(marriageDGV);
+            InitDGV(deathDGV);
+
+            InitDGV(reportBirthDGV);
+            InitDGV(reportMarriageDGV);
+            InitDGV(reportDeathDGV);
+        }
+
+        #endregion Form1
+
+        #endregion
+    }
+}

@@ -1,0 +1,59 @@
+namespace DRADALIX {
+	public partial class Form1 : System.Windows.Forms.Form {
+        
+		//
+		// pesel
+		//
+         
+		#region PESEL
+
+		private void pesel3_Leave(object sender, System.EventArgs e) {
+			// Leading zeros are dropped in the numeric field, so "045" is stored as 45.
+			if (pesel3.Text.Length == 3)
+				marriageWomanPesel2.Value = System.Convert.ToInt32(pesel3.Text);
+			else {
+				System.Windows.Forms.MessageBox.Show("Proszę podać poprawny numer PESEL. W pole nalezy wpisać 3 cyfry występujące po dacie urodzenia.");
+
+				marriageWomanPesel2.Value = 0;
+				// An empty field is reset and left without refocusing; only a partly filled field
+				// keeps focus with its text selected for retyping.
+				if (pesel3.Text.Length != 0) {
+					pesel3.Focus();
+					pesel3.SelectAll();
+				}
+			}
+		}
+
+		//
+		// pesel
+		//
+
+		private void pesel4_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) {
+			// Backspace is let through so typed digits can still be erased.
+			e.Handled = ! System.Char.IsNumber(e.KeyChar) && e.KeyChar != '\b';
+		}
+
+		private void pesel4_Leave(object sender, System.EventArgs e) {
+			if (pesel4.Text.Length == 3)
+				deathPesel2.Value = System.Convert.ToInt32(pesel4.Text);
+			else {
+				System.Windows.Forms.MessageBox.Show("Proszę podać poprawny numer PESEL. W pole nalezy wpisać 3 cyfry występujące po dacie urodzenia.");
+
+				deathPesel2.Value = 0;
+				if (pesel4.Text.Length != 0) {
+					pesel4.Focus();
+					pesel4.SelectAll();
+				}
+			}
+		}
+
+		#endregion
+		
+		protected override void Dispose( bool disposing ) {
+			if (disposing && components != null)
+				components.Dispose();
+			
+			base.Dispose(disposing);
+		}
+	}
+}

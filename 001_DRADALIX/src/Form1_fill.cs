@@ -1,0 +1,261 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace DRADALIX
+{
+    public partial class Form1
+    {
+        #region read
+
+        /// <summary>
+        /// Loads a marriage record into the edit form. With search false the caller is creating a
+        /// new record, so a number already in the database sends the user to the result list
+        /// instead; with search true a missing record opens an empty form for that number.
+        /// </summary>
+        private void ReadMarriage(District district, int docYear, int docNumber, bool search)
+        {
+            try
+            {
+                // Collapsed first so the old form stays hidden while data loads or if a read error
+                // returns early.
+                this.splitContainer2.Panel2Collapsed = true;
+
+                Marriage m = null;
+
+                // A RowNotInTableException leaves m null, which the rest of the method treats as
+                // "record does not exist" rather than as a failure.
+                try
+                {
+                    m = Marriage.SelectDataFromDb(this.database, this.dictionaries, this.officeBMD, district, docYear, docNumber);
+                }
+                catch (RowNotInTableException)
+                {
+                    // jeżeli nie istnieje już obiekt w bazie, null pomoże nam w dalszym działaniu
+                }
+                catch (Database.DbException dex)
+                {
+                    MessageBox.Show("Wystąpił błąd podczas czytania danych z bazy." + Environment.NewLine +
+                        Environment.NewLine + "Komunikat błędu:" + Environment.NewLine + dex.Message);
+                    // On a database error the form keeps its previous state; the head fields below
+                    // are not updated.
+                    return;
+                }
+
+                // The head values are set before any branch so they hold the requested key even
+                // when the method goes on to the search list.
+                this.MarriageHeadDistrict = district;
+                this.MarriageHeadDocYear = docYear;
+                this.MarriageHeadDocNumber = docNumber;
+
+                // A new record must not overwrite a stored one with the same district, year and
+                // number.
+                if (m != null && !search)
+                {
+                    MessageBox.Show("Akt o podanym numerze występuje w bazie danych. Wybierz formularz z listy, aby wczytać zapisane dane.");
+                    this.SearchMarriage(district, docYear, docNumber, null);
+                    return;
+                }
+
+                if (m == null && search)
+                    MessageBox.Show("Akt o podanym numerze nie występuje w bazie danych. Tworzę pusty wpis do edycji.");
+
+                // Covers both an empty new record and a search that found nothing; only a found
+                // search result fills the fields from m.
+                if (m == null || !search)
+                    this.InitMarriageControls();
+                else
+                {
+                    this.MarriageSystemProvider = m.SystemProvider;
+                    this.MarriageRegistReason = m.RegistReason;
+                    this.MarriageRegistCountry = m.RegistCountry;
+                    this.MarriageRegistDate = m.RegistDate;
+
+                    this.MarriageMarriageDate = m.MarriageInfo.MarriageDate;
+                    this.MarriageFaith = m.MarriageInfo.Faith;
+
+                    this.MarriageManBirthDate = m.ManInfo.BirthDate;
+                    this.MarriageWomanBirthDate = m.WomanInfo.BirthDate;
+                    this.MarriageManPesel = m.ManInfo.PersonPesel;
+                    this.MarriageWomanPesel = m.WomanInfo.PersonPesel;
+                    this.MarriageManMaritalStatus = m.ManInfo.MaritalStatus;
+                    this.MarriageWomanMaritalStatus = m.WomanInfo.MaritalStatus;
+                    this.MarriageManLastMarriageEndYear = m.MarriageInfo.ManLastMarriageEndYear;
+                    this.MarriageWomanLastMarriageEndYear = m.MarriageInfo.WomanLastMarriageEndYear;
+                    this.MarriageManWhichMarriage = m.MarriageInfo.ManWhichMarriage;
+                    this.MarriageWomanWhichMarriage = m.MarriageInfo.WomanWhichMarriage;
+                    this.MarriageManEducation = m.ManInfo.Education;
+                    this.MarriageWomanEducation = m.WomanInfo.Education;
+                    this.MarriageManIncomeSource = m.ManInfo.IncomeSource;
+                    this.MarriageWomanIncomeSource = m.WomanInfo.IncomeSource;
+
+                    this.MarriageManLocationInfo = m.ManInfo.LocationInfo;
+                    this.MarriageWomanLocationInfo = m.WomanInfo.LocationInfo;
+
+                    this.MarriageManNationality = m.ManInfo.Nationality;
+                    this.MarriageWomanNationality = m.WomanInfo.Nationality;
+                }
+
+                // Set after InitMarriageControls, which could otherwise leave the key fields reset
+                // to their defaults.
+                this.MarriageDistrict = district;
+                this.MarriageDocYear = docYear;
+                this.MarriageDocNumber = docNumber;
+
+                ShowCaseControls(this.splitContainer2, this.groupBox3, this.marriageDGV, null, this.marriageSaveButton);
+
+                // Validation runs in read mode (OK button only), so the stored record is only
+                // reported, not saved, and the cursor goes to the first faulty field.
+                if (m != null)
+                    if (search)
+                    {
+                        this.ValidateDoc(m, true);
+                        FocusOnInvalidControl(m);
+                    }
+
+                //komponenty, które umożliwiają oznaczenie daty jako nieznanej
+
+                this.marriageManBirthDate.Enabled = false;
+                // A stored birth date of 1800-01-01 stands for an unknown date; the picker stays
+                // disabled and the unknown box is ticked. The check compares the short date text,
+                // so it depends on the current culture formatting that date as yyyy-MM-dd.
+                if (marriageManBirthDate.Value.ToShortDateString() == "1800-01-01")
+                {
+                    M_DataUrodzenia_Nieznany.Checked = true;
+                }
+                else
+                {
+                    M_DataUrodzenia_Nieznany.Checked = false;
+                    this.marriageManBirthDate.Enabled = true;
+                }
+
+                this.marriageWomanBirthDate.Enabled = false;
+                if (marriageWomanBirthDate.Value.ToShortDateString() == "1800-01-01")
+                {
+                    K_DataUrodzenia_Nieznany.Checked = true;
+                }
+                else
+                {
+                    K_DataUrodzenia_Nieznany.Checked = false;
+                    this.marriageWomanBirthDate.Enabled = true;
+                }
+
+
+            }
+            catch
+            {
+                MessageBox.Show("Wystąpił błąd podczas czytania danych z bazy. Wpis może zawierać błędy uniemożliwiające jego wczytanie. Jeśli problem będzie się powtarzał, należy usunąć wpis i wprowadzić go na nowo.");
+            }
+        }
+
+        /// <summary>
+        /// Same flow as ReadMarriage for death records, without the unknown birth date handling.
+        /// </summary>
+        private void ReadDeath(District district, int docYear, int docNumber, bool search)
+        {
+          try
+           {
+              this.splitContainer3.Panel2Collapsed = true;
+
+              // Stays null when the record is missing, which drives the branches below.
+              Death d = null;
+
+              try
+              {
+                  d = Death.SelectDataFromDb(this.database, this.dictionaries, this.officeBMD, district, docYear, docNumber);
+              }
+              catch (RowNotInTableException)
+              {
+                  // jeżeli nie istnieje już obiekt w bazie, null pomoże nam w dalszym działaniu
+              }
+              catch (Database.DbException dex)
+              {
+                  MessageBox.Show("Wystąpił błąd podczas czytania danych z bazy." + Environment.NewLine +
+                      Environment.NewLine + "Komunikat błędu:" + Environment.NewLine + dex.Message);
+                  return;
+              }
+
+              this.DeathHeadDistrict = district;
+              this.DeathHeadDocYear = docYear;
+              this.DeathHeadDocNumber = docNumber;
+
+              // Prevents entering a new death record under a number that already exists.
+              if (d != null && !search)
+              {
+                  MessageBox.Show("Akt o podanym numerze występuje w bazie danych. Wybierz formularz z listy, aby wczytać zapisane dane.");
+                  this.SearchDeath(district, docYear, docNumber, null);
+                  return;
+              }
+
+              if (d == null && search)
+                  MessageBox.Show("Akt o podanym numerze nie występuje w bazie danych. Tworzę pusty wpis do edycji.");
+
+              // A found record is copied into the form only when search is true; otherwise the
+              // fields are reset.
+              if (d == null || !search)
+                  InitDeathControls();
+              else
+              {
+                  this.DeathSystemProvider = d.SystemProvider;
+                  this.DeathRegistReason = d.RegistReason;
+                  this.DeathRegistCountry = d.RegistCountry;
+                  this.DeathRegistDate = d.RegistDate;
+
+                  this.DeathCardType = d.DeathInfo.CardType;
+                  this.DeathDeathDate = d.DeathInfo.DeathDate;
+                  this.DeathDeathHour = d.DeathInfo.DeathHour;
+
+                  this.DeathBirthDate = d.BirthInfo.BirthDate;
+                  this.DeathBirthHour = d.BirthInfo.BirthHour;
+                  this.DeathGender = d.PersonInfo.Gender;
+                  this.DeathPesel = d.PersonInfo.PersonPesel;
+                  this.DeathDeathPlace = d.DeathInfo.DeathPlace;
+                  this.DeathDeceaseAscertainer = d.DeathInfo.DeceaseAscertainer;
+
+                  this.DeathChildBirthPlurality = d.BirthInfo.Plurality;
+                  this.DeathChildBirthOrder = d.BirthInfo.GeneralBirthOrder;
+                  this.DeathChildWeight = d.BirthInfo.ChildWeight;
+                  this.DeathChildLength = d.BirthInfo.ChildLength;
+                  this.DeathPregnancyPeriod = d.BirthInfo.PregnancyPeriod;
+
+                  this.DeathBirthDocOffice = d.BirthInfo.BirthDocOffice;
+                  this.DeathBirthDocDistrict = d.BirthInfo.BirthDocDistrict;
+                  this.DeathBirthDocYear = d.BirthInfo.BirthDocYear;
+                  this.DeathBirthDocNumber = d.BirthInfo.BirthDocNumber;
+
+                  this.DeathMaritalStatus = d.PersonInfo.MaritalStatus;
+                  this.DeathEducation = d.PersonInfo.Education;
+                  this.DeathIncomeSource = d.PersonInfo.IncomeSource;
+                  this.DeathLocationInfo = d.PersonInfo.LocationInfo;
+
+                  this.DeathWidowBirthDate = d.DeathInfo.WidowBirthDate;
+                  this.DeathMarriageYear = d.DeathInfo.MarriageYear;
+                  this.DeathParentsMarriageYear = d.BirthInfo.ParentsMarriageYear;
+                  this.DeathChildMotherBirthDate = d.BirthInfo.MotherBirthDate;
+              }
+
+              // Written after the fields are reset or filled, so the key shown is always the
+              // requested one.
+              this.DeathDistrict = district;
+              this.DeathDocYear = docYear;
+              this.DeathDocNumber = docNumber;
+
+              ShowCaseControls(this.splitContainer3, this.groupBox8, this.deathDGV, null, this.deathSaveButton);
+
+                // Read mode: errors are shown with an OK button only, and the cursor moves to the
+                // first faulty field.
+                if (d != null)
+                    if (search)
+                    {
+                        this.ValidateDoc(d, true);
+                        FocusOnInvalidControl(d);
+                    }
+           }
+           catch
+           {
+               MessageBox.Show("Wystąpił błąd podczas czytania danych z bazy. Wpis może zawierać błędy uniemożliwiające jego wczytanie. Jeśli problem będzie się powtarzał, należy usunąć wpis i wprowadzić go na nowo.");
+           }
+        }
+        #endregion read
+    }
+}
