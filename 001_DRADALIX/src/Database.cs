@@ -41,8 +41,17 @@ namespace DRADALIX {
 		/// <param name="command">Komenda SQL.</param>
 		/// <returns>Liczba zmodyfikowanych wierszy.</returns>
 		public int ExecuteCommand(string command) {
+			return ExecuteCommand(command, new OdbcParameter[0]);
+		}
+
+		/// <summary>
+		/// Wykonuje podaną komendę z parametrami (znaki ? w komendzie).
+		/// </summary>
+		/// <returns>Liczba zmodyfikowanych wierszy.</returns>
+		public int ExecuteCommand(string command, params OdbcParameter[] parameters) {
 			try {
 				OdbcCommand odbcCommand = new OdbcCommand(command, connection);
+				odbcCommand.Parameters.AddRange(parameters);
 				connection.Open();
 				int affectedRows = odbcCommand.ExecuteNonQuery();
 				connection.Close();
@@ -57,8 +66,15 @@ namespace DRADALIX {
 		/// <param name="selectCommand">Komenda wyboru danych z bazy.</param>
 		/// <exception cref="DbException">Przechowuje obiekt OdbcException, będący powodem błędu wykonania komendy.</exception>
 		public DataTable GetTable(string selectCommand) {
+			return GetTable(selectCommand, new OdbcParameter[0]);
+		}
+
+		/// <param name="selectCommand">Komenda wyboru danych z bazy z parametrami (znaki ?).</param>
+		/// <exception cref="DbException">Przechowuje obiekt OdbcException, będący powodem błędu wykonania komendy.</exception>
+		public DataTable GetTable(string selectCommand, params OdbcParameter[] parameters) {
 			try {
 				OdbcDataAdapter dataAdapter = new OdbcDataAdapter(selectCommand, connection);
+				dataAdapter.SelectCommand.Parameters.AddRange(parameters);
 				DataTable dataTable = new DataTable();
 				connection.Open();
 				dataAdapter.Fill(dataTable);

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.Odbc;
 
 namespace DRADALIX
 {
@@ -15,5 +16,15 @@ namespace DRADALIX
         DataTable GetTable(string selectCommand);
 
         DataTable[] GetTables(string[] selectCommands);
+
+        /// <summary>
+        /// Runs a non-query SQL command whose values are given as parameters (? placeholders).
+        /// </summary>
+        int ExecuteCommand(string command, params OdbcParameter[] parameters);
+
+        /// <summary>
+        /// Runs a SELECT statement whose values are given as parameters (? placeholders).
+        /// </summary>
+        DataTable GetTable(string selectCommand, params OdbcParameter[] parameters);
     }
 }
