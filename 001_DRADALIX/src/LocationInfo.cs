@@ -209,13 +209,24 @@ namespace DRADALIX
         /// <returns>Dla niedokładnej lokalizacji: 'NNN'; dla pozostałych: wartość pola informującego o kraju; dla null: "NULL"</returns>
         public static string GetForeignCountryDbStr(LocationInfo info)
         {
+            return Quote(GetForeignCountryDbValue(info));
+        }
+
+        /// <summary>
+        /// Wartość pola kraju bez cudzysłowów: 'NNN' dla niedokładnej lokalizacji, symbol kraju (NNN dla Polski), null dla null
+        /// </summary>
+        public static string GetForeignCountryDbValue(LocationInfo info)
+        {
             if (info == null)
-                return "NULL";
+                return null;
             if (info.isUnknown)
-                return "'NNN'";
-            // For a Polish location this passes Country.Unknown, and the SQL text for it comes
-            // from Country.GetDbStr.
-            return Location.Country.GetDbStr(info.foreignCountry);
+                return "NNN";
+            return info.foreignCountry.Symbol;
+        }
+
+        private static string Quote(string dbValue)
+        {
+            return dbValue == null ? "NULL" : "'" + dbValue + "'";
         }
 
         /// <summary>
@@ -225,15 +236,20 @@ namespace DRADALIX
         /// <returns>Dla krajowej lokalizacji: wartość pola informującego o lokalizacji; dla niedokładnej lokalizacji: 'NNNNNNN';  dla zagranicznej lub null: "NULL"</returns>
         public static string GetLocationDbStr(LocationInfo info)
         {
+            return Quote(GetLocationDbValue(info));
+        }
+
+        public static string GetLocationDbValue(LocationInfo info)
+        {
             if (info == null)
-                return "NULL";
+                return null;
             if (info.isUnknown)
-                return "'NNNNNNN'";
+                return "NNNNNNN";
             // Any location that is neither unknown nor local is foreign, so its Polish location
             // code column is written as NULL.
             if (!info.IsLocal)
-                return "NULL";
-            return "'" + info.LocationStr + "'";
+                return null;
+            return info.LocationStr;
         }
 
         /// <summary>
@@ -243,9 +259,14 @@ namespace DRADALIX
         /// <returns>Dla krajowej lokalizacji: '1' lub '2'; dla zagranicznej lokalizacji: '3'; dla niedokładnej lokalizacji: 'N';  dla null: "NULL"</returns>
         public static string GetLocationSymbolDbStr(LocationInfo info)
         {
+            return Quote(GetLocationSymbolDbValue(info));
+        }
+
+        public static string GetLocationSymbolDbValue(LocationInfo info)
+        {
             if (info == null)
-                return "NULL";
-            return "'" + info.LocationSymbol + "'";
+                return null;
+            return info.LocationSymbol;
         }
 
         /// <summary>
@@ -255,15 +276,20 @@ namespace DRADALIX
         /// <returns>Dla krajowej lokalizacji: wartość pola informującego o miejscowości; dla niedokładnej lokalizacji: 'NNNNNNN';  dla zagranicznej lub null: "NULL"</returns>
         public static string GetLocalityDbStr(LocationInfo info)
         {
+            return Quote(GetLocalityDbValue(info));
+        }
+
+        public static string GetLocalityDbValue(LocationInfo info)
+        {
             if (info == null)
-                return "NULL";
+                return null;
             if (info.isUnknown)
-                return "'NNNNNNN'";
+                return "NNNNNNN";
             if (!info.IsLocal)
-                return "NULL";
-            // The locality code is quoted as it is, with no padding; a code shorter than seven
+                return null;
+            // The locality code is written as it is, with no padding; a code shorter than seven
             // digits is written shorter.
-            return "'" + info.locality.Code + "'";
+            return info.locality.Code.ToString();
         }
 
         /// <summary>
@@ -273,11 +299,14 @@ namespace DRADALIX
         /// <returns>Dla niedokładnej informacji o lokalizacji: '1'; dla dokładnej lokalizacji: '0'; dla null: "NULL"</returns>
         public static string GetIsUnknownDbStr(LocationInfo info)
         {
+            return Quote(GetIsUnknownDbValue(info));
+        }
+
+        public static string GetIsUnknownDbValue(LocationInfo info)
+        {
             if (info == null)
-                return "NULL";
-            if (info.isUnknown)
-                return "'1'";
-            return "'0'";
+                return null;
+            return info.isUnknown ? "1" : "0";
         }
 
         /// <summary>

@@ -158,57 +158,80 @@ namespace DRADALIX
 
         public static string GetDbStr(UnknownObject<bool?> value)
 		{
+			return Quote(GetDbValue(value));
+		}
+
+        /// <summary>
+        /// Wartość do zapisu w bazie bez cudzysłowów: "N" dla nieznanej, null dla braku wartości.
+        /// </summary>
+        public static string GetDbValue(UnknownObject<bool?> value)
+		{
 			if (value.IsUnknown)
 			{
-				return "'N'";
+				return "N";
 			}
 			else
 			{
                 if (value.Value == null)
                 {
-                    return "NULL";
+                    return null;
                 }
                 else
                 {
-                    return value.Value.Value ? "'1'" : "'0'";
+                    return value.Value.Value ? "1" : "0";
                 }
 			}
 		}
 
+		private static string Quote(string dbValue)
+		{
+			return dbValue == null ? "NULL" : "'" + dbValue + "'";
+		}
+
 		public static string GetDbStr(UnknownObject<int?> value, int length)
+		{
+			return Quote(GetDbValue(value, length));
+		}
+
+		public static string GetDbValue(UnknownObject<int?> value, int length)
 		{
 			if (value.IsUnknown)
 			{
-				return "'" + String.Empty.PadRight(length, 'N') + "'";
+				return String.Empty.PadRight(length, 'N');
 			}
 			else
 			{
                 if (value.Value == null)
                 {
-                    return "NULL";
+                    return null;
                 }
                 else
                 {
-                    return "'" + String.Format("{0:".PadRight(3 + length, '0') + "}", value.Value.Value) + "'";
+                    return String.Format("{0:".PadRight(3 + length, '0') + "}", value.Value.Value);
                 }
 			}
 		}
 
 		public static string GetDbStr(UnknownObject<DateTime?> value, string format)
 		{
+			return Quote(GetDbValue(value, format));
+		}
+
+		public static string GetDbValue(UnknownObject<DateTime?> value, string format)
+		{
 			if (value.IsUnknown)
 			{
-				return "'" + String.Empty.PadRight(format.Length, 'N') + "'";
+				return String.Empty.PadRight(format.Length, 'N');
 			}
 			else
 			{
                 if (value.Value == null)
                 {
-                    return "NULL";
+                    return null;
                 }
                 else
                 {
-                    return "'" + value.Value.Value.ToString(format) + "'";
+                    return value.Value.Value.ToString(format);
                 }
 			}
 		}
