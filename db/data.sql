@@ -147,7 +147,7 @@ INSERT INTO usc_gs_gmi (nr_woj, nr_pow, nr_gmi, typ_gmi, gminapl, aktualny) VALU
 
 INSERT INTO usc_gs_msc (nr_woj, nr_pow, nr_gmi, typ_gmi, nr_zal, nr_stat, mscpl, aktualny) VALUES
 (12, 61, 1, 1, 950463, 950463, 'Kraków', 1),
-(12, 61, 2, 9, 950470, 950463, 'Kraków-Krowodrza', 1),
+(12, 61, 2, 9, 950463, 950470, 'Kraków-Krowodrza', 1),
 (14, 34, 1, 1, 921378, 921378, 'Kobyłka', 1),
 (14, 34, 2, 1, 921390, 921390, 'Marki', 1),
 (14, 34, 3, 1, 921410, 921410, 'Ząbki', 1),
@@ -157,8 +157,8 @@ INSERT INTO usc_gs_msc (nr_woj, nr_pow, nr_gmi, typ_gmi, nr_zal, nr_stat, mscpl,
 (14, 34, 6, 2, 682330, 682330, 'Ostrówek', 1),
 (14, 34, 9, 4, 921432, 921432, 'Radzymin', 1),
 (14, 65, 1, 1, 918123, 918123, 'Warszawa', 1),
-(14, 65, 2, 8, 918130, 918123, 'Warszawa-Bemowo', 1),
-(14, 65, 3, 8, 918146, 918123, 'Warszawa-Białołęka', 1);
+(14, 65, 2, 8, 918130, 918130, 'Warszawa-Bemowo', 1),
+(14, 65, 3, 8, 918146, 918146, 'Warszawa-Białołęka', 1);
 
 INSERT INTO usc (idusc, nazwa) VALUES
 ('1434031', 'USC Ząbki'),

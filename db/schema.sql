@@ -66,7 +66,7 @@ CREATE TABLE gus_u (
     data_rej varchar(10),
     idmr_kiedys timestamp,
     idmr_kto varchar(30),
-    status_dok integer,
+    status_dok varchar(1),
     dostawca varchar(20),
     PRIMARY KEY (idusc, dz, rk, nr)
 );
@@ -80,7 +80,7 @@ CREATE TABLE gus_m (
     data_rej varchar(10),
     idmr_kiedys timestamp,
     idmr_kto varchar(30),
-    status_dok integer,
+    status_dok varchar(1),
     dostawca varchar(20),
     PRIMARY KEY (idusc, dz, rk, nr)
 );
@@ -94,7 +94,7 @@ CREATE TABLE gus_z (
     data_rej varchar(10),
     idmr_kiedys timestamp,
     idmr_kto varchar(30),
-    status_dok integer,
+    status_dok varchar(1),
     dostawca varchar(20),
     PRIMARY KEY (idusc, dz, rk, nr)
 );
@@ -111,7 +111,7 @@ CREATE TABLE gus_dradalix2_log (
     data_rej varchar(10),
     idmr_kiedys timestamp,
     idmr_kto varchar(30),
-    idout_kiedys timestamp,
+    idout_kiedys varchar(19),
     opis text,
     status varchar(10)
 );

@@ -191,7 +191,7 @@ namespace DRADALIX
             List<OdbcParameter> parameters = new List<OdbcParameter>(KeyParameters(Office, District, DocYear, DocNumber));
             parameters.Add(new OdbcParameter("idmr_kiedys", OdbcType.DateTime) { Value = ModifyDate });
             parameters.Add(Parameter(UserId));
-            parameters.Add(new OdbcParameter("status_dok", OdbcType.Int) { Value = errors.Count > 0 ? 2 : 1 });
+            parameters.Add(Parameter(errors.Count > 0 ? "2" : "1"));
             foreach (KeyValuePair<string, string> value in values)
             {
                 columns += "," + value.Key;
@@ -212,9 +212,9 @@ namespace DRADALIX
                 new OdbcParameter("rk", OdbcType.Int) { Value = DocYear }, new OdbcParameter("nr", OdbcType.Int) { Value = DocNumber },
                 Parameter(District.Text), Parameter(RegistDate.HasValue ? RegistDate.Value.ToString(DATE_FORMAT) : null),
                 new OdbcParameter("idmr_kiedys", OdbcType.DateTime) { Value = ModifyDate }, Parameter(UserId),
-                new OdbcParameter("idout_kiedys", OdbcType.DateTime) { Value = DateTime.Now }, Parameter(text), Parameter(status.ToString()));
+                Parameter(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")), Parameter(text), Parameter(status.ToString()));
             List<OdbcParameter> parameters = new List<OdbcParameter>();
-            parameters.Add(new OdbcParameter("status_dok", OdbcType.Int) { Value = status == 1 ? 3 : 4 });
+            parameters.Add(Parameter(status == 1 ? "3" : "4"));
             parameters.AddRange(KeyParameters(Office, District, DocYear, DocNumber));
             db.ExecuteCommand(string.Format(STATUS_COMMAND, TableName), parameters.ToArray());
         }
@@ -249,7 +249,7 @@ namespace DRADALIX
         /// </summary>
         protected static DataTable GetUnvalidatedDocs(IDatabase db, string tableName)
         {
-            return db.GetTable(string.Format(KEYS_SELECT_COMMAND, tableName, "status_dok IS NULL OR status_dok NOT IN (1,2,3,4)"));
+            return db.GetTable(string.Format(KEYS_SELECT_COMMAND, tableName, "status_dok IS NULL OR status_dok NOT IN ('1','2','3','4')"));
         }
 
         /// <summary>
@@ -257,7 +257,7 @@ namespace DRADALIX
         /// </summary>
         protected static DataTable GetDataToSend(IDatabase db, string tableName)
         {
-            return db.GetTable(string.Format(KEYS_SELECT_COMMAND, tableName, "status_dok=1"));
+            return db.GetTable(string.Format(KEYS_SELECT_COMMAND, tableName, "status_dok='1'"));
         }
 
         /// <summary>
