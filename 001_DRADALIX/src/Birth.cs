@@ -393,16 +393,9 @@ namespace DRADALIX
             return birth;
         }
 
-        /// <summary>
-        /// Usuwa kartę o kluczu z wiersza listy kart (idusc, dz, rk, nr); zwraca liczbę usuniętych wierszy.
-        /// </summary>
         public static int DeleteDataFromDb(IDatabase db, object office, object district, object docYear, object docNumber)
         {
-            OfficeBMD officeBMD = OfficeBMD.GetOffice(db, office);
-            District docDistrict = District.GetDistrict(db, Convert.ToString(district));
-            if (officeBMD == null || docDistrict == null)
-                return 0;
-            return DeleteDataFromDb(db, TABLE_NAME, officeBMD, docDistrict, Convert.ToInt32(docYear), Convert.ToInt32(docNumber));
+            return DeleteDataFromDb(db, TABLE_NAME, office, district, docYear, docNumber);
         }
 
         public static DataTable GetUnvalidatedDocs(IDatabase db)

@@ -415,16 +415,9 @@ namespace DRADALIX
                 UnknownObject<DateTime?>.ToNullDateTime(row["data_ur_matki"]));
         }
 
-        /// <summary>
-        /// Usuwa kartę wskazaną wartościami klucza (komórki listy kart); zwraca liczbę usuniętych wierszy.
-        /// </summary>
         public static int DeleteDataFromDb(IDatabase db, object office, object district, object docYear, object docNumber)
         {
-            OfficeBMD officeBMD = OfficeBMD.GetOffice(db, office);
-            District docDistrict = District.GetDistrict(db, Convert.ToString(district));
-            if (officeBMD == null || docDistrict == null)
-                return 0;
-            return DeleteDataFromDb(db, TABLE_NAME, officeBMD, docDistrict, Convert.ToInt32(docYear), Convert.ToInt32(docNumber));
+            return DeleteDataFromDb(db, TABLE_NAME, office, district, docYear, docNumber);
         }
 
         public static DataTable GetUnvalidatedDocs(IDatabase db)

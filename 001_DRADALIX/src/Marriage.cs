@@ -257,16 +257,9 @@ namespace DRADALIX
                 Location.Country.GetFromDb(r["obyw_k"], Location.Country.CountryType.Nationality));
         }
 
-        /// <summary>
-        /// Usuwa kartę o kluczu z wiersza listy kart (idusc, dz, rk, nr); zwraca liczbę usuniętych wierszy.
-        /// </summary>
         public static int DeleteDataFromDb(IDatabase db, object office, object district, object docYear, object docNumber)
         {
-            OfficeBMD officeBMD = OfficeBMD.GetOffice(db, office);
-            District docDistrict = District.GetDistrict(db, Convert.ToString(district));
-            if (officeBMD == null || docDistrict == null)
-                return 0;
-            return DeleteDataFromDb(db, TABLE_NAME, officeBMD, docDistrict, Convert.ToInt32(docYear), Convert.ToInt32(docNumber));
+            return DeleteDataFromDb(db, TABLE_NAME, office, district, docYear, docNumber);
         }
 
         public static DataTable GetUnvalidatedDocs(IDatabase db)

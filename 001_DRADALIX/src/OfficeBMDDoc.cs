@@ -224,12 +224,16 @@ namespace DRADALIX
         /// </summary>
         public void DeleteDataFromDb(IDatabase db, IDictionaries dict)
         {
-            DeleteDataFromDb(db, TableName, Office, District, DocYear, DocNumber);
+            DeleteDataFromDb(db, TableName, Office.Symbol, District.Name, DocYear, DocNumber);
         }
 
-        protected static int DeleteDataFromDb(IDatabase db, string tableName, OfficeBMD office, District district, int docYear, int docNumber)
+        /// <summary>
+        /// Usuwa kartę o kluczu z wiersza listy kart (idusc, dz, rk, nr); zwraca liczbę usuniętych wierszy.
+        /// </summary>
+        protected static int DeleteDataFromDb(IDatabase db, string tableName, object office, object district, object docYear, object docNumber)
         {
-            return db.ExecuteCommand(string.Format(DELETE_COMMAND, tableName), KeyParameters(office, district, docYear, docNumber));
+            return db.ExecuteCommand(string.Format(DELETE_COMMAND, tableName), Parameter(Convert.ToString(office)), Parameter(Convert.ToString(district)),
+                new OdbcParameter("rk", OdbcType.Int) { Value = Convert.ToInt32(docYear) }, new OdbcParameter("nr", OdbcType.Int) { Value = Convert.ToInt32(docNumber) });
         }
 
         /// <summary>
