@@ -116,7 +116,9 @@ namespace DRADALIX
 			{
 				this.InitSendAuthenticationPanel();
 				this.InitOdbcAuthenticationPanel();
-				this.RefreshDistricts();
+				// Before the first connection (no ODBC data yet) there is no database to list.
+				if (this.db != null)
+					this.RefreshDistricts();
 			}
 			else
 			{

@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 
-using DRADALIX.PersonalInfo;
-using DRADALIX.Location;
-using DRADALIX.USA;
 using ElleNia.Components.Forms;
 
 using FormatNumericUpDown;
@@ -329,7 +326,7 @@ namespace DRADALIX
                         // Convert.ToChar(string) throws FormatException when the control-code text
                         // is not exactly one character, for example when it is empty, so an
                         // incomplete entry lands in the catch blocks below.
-                        return new Pesel(birthChildPesel1.Text,
+                        return new PersonalInfo.Pesel(birthChildPesel1.Text,
                             string.Format("{0:000}", birthChildPesel2.Value),
                             Convert.ToChar(birthChildPesel3.SelectedItem),
                             Convert.ToChar(birthChildPesel4.Text));
@@ -681,7 +678,7 @@ namespace DRADALIX
                     {
                         // Same construction and failure rules as the child's number: an incomplete
                         // entry gives null, a ticked box gives an unknown Pesel.
-                        return new Pesel(birthMotherPesel1.Text,
+                        return new PersonalInfo.Pesel(birthMotherPesel1.Text,
                             string.Format("{0:000}", birthMotherPesel2.Value),
                             Convert.ToChar(birthMotherPesel3.SelectedItem),
                             Convert.ToChar(birthMotherPesel4.Text));
@@ -736,7 +733,7 @@ namespace DRADALIX
                     {
                         // Same construction and failure rules as the child's number: an incomplete
                         // entry gives null, a ticked box gives an unknown Pesel.
-                        return new Pesel(birthFatherPesel1.Text,
+                        return new PersonalInfo.Pesel(birthFatherPesel1.Text,
                             string.Format("{0:000}", birthFatherPesel2.Value),
                             Convert.ToChar(birthFatherPesel3.SelectedItem),
                             Convert.ToChar(birthFatherPesel4.Text));
@@ -1196,6 +1193,22 @@ namespace DRADALIX
             this.deathHeadDistrict.SelectedIndexChanged += new EventHandler(EnableDeathAddButton);
             this.deathHeadDocNumber.TextChanged += new EventHandler(EnableDeathAddButton);
             this.deathHeadDocYear.TextChanged += new EventHandler(EnableDeathAddButton);
+
+            // Handlers of the number fields that the designer does not list (LostFocus is not
+            // shown there): the range check and the birth orders of the further children.
+            this.birthGeneralBirthOrder.ValueChanged += new EventHandler(birthGeneralBirthOrder_ValueChanged);
+            this.birthLiveBirthOrder.ValueChanged += new EventHandler(birthLiveBirthOrder_ValueChanged);
+            this.birthMarriageBirthOrder.ValueChanged += new EventHandler(birthMarriageBirthOrder_ValueChanged);
+            this.birthGeneralBirthOrder.LostFocus += new EventHandler(birthGeneralBirthOrder_LostFocus);
+            this.birthLiveBirthOrder.LostFocus += new EventHandler(birthLiveBirthOrder_LostFocus);
+            this.birthMarriageBirthOrder.LostFocus += new EventHandler(birthMarriageBirthOrder_LostFocus);
+            this.birthPregnancyPeriod.LostFocus += new EventHandler(birthPregnancyPeriod_LostFocus);
+            this.birthChildLength.LostFocus += new EventHandler(birthChildLength_LostFocus);
+            this.birthChildWeight.LostFocus += new EventHandler(birthChildWeight_LostFocus);
+            this.deathPregnancyPeriod.LostFocus += new EventHandler(deathPregnancyPeriod_LostFocus);
+            this.deathChildLength.LostFocus += new EventHandler(deathChildLength_LostFocus);
+            this.deathChildWeight.LostFocus += new EventHandler(deathChildWeight_LostFocus);
+            this.deathChildBirthOrder.LostFocus += new EventHandler(deathChildBirthOrder_LostFocus);
             #endregion Form Initialize
 
             // The entry grids and the report grids all go through the same InitDGV setup.
@@ -1211,5 +1224,159 @@ namespace DRADALIX
         #endregion Form1
 
         #endregion
+
+        #region Start
+
+        /// <summary>
+        /// Reads the administration data (on the very first run creates the first administrator),
+        /// logs the user in and connects to the database. A refused log-in or a failed connection
+        /// shows a message and closes the program.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            string adminFile = Properties.Settings.Default.AdminFile;
+            string login = String.Empty;
+            string password = String.Empty;
+            if (System.IO.File.Exists(adminFile))
+                this.adminData = AdministrationData.Read(adminFile);
+            else
+            {
+                // Pierwsze uruchomienie: zakładamy pierwszego administratora.
+                if (InputBox("Pierwsze uruchomienie", "Login pierwszego administratora programu:", ref login) != DialogResult.OK
+                    || login.Trim().Length == 0
+                    || InputBox("Pierwsze uruchomienie", "Hasło administratora '" + login.Trim() + "':", ref password) != DialogResult.OK)
+                {
+                    MessageBox.Show("Nie utworzono administratora programu. Program zostanie zamknięty.");
+                    this.Close();
+                    return;
+                }
+                this.adminData = new AdministrationData(adminFile);
+                this.adminData.AddUser(login.Trim(), password, UserData.AuthorityLevel.Admin);
+                this.adminData.Save();
+                login = password = String.Empty;
+            }
+
+            if (InputBox("Logowanie", "Login:", ref login) != DialogResult.OK
+                || InputBox("Logowanie", "Hasło:", ref password) != DialogResult.OK
+                || !this.adminData.UserExists(login) || !this.adminData.IsUserPasswordCorrect(login, password))
+            {
+                MessageBox.Show("Niepoprawny login lub hasło. Program zostanie zamknięty.");
+                this.Close();
+                return;
+            }
+            this.loggedUser = login;
+
+            // Bez danych połączenia ODBC administrator wprowadza je w oknie administracji.
+            if (this.adminData.OdbcAuth == null && this.adminData.GetUserAuthLevel(login) == UserData.AuthorityLevel.Admin)
+                new AdministrationForm(this.adminData, login, null).ShowDialog();
+            if (this.adminData.OdbcAuth == null)
+            {
+                MessageBox.Show("Nie wprowadzono danych połączenia z bazą danych (ODBC). Program zostanie zamknięty.");
+                this.Close();
+                return;
+            }
+
+            this.database = new Database(this.adminData.OdbcAuth.ConnectionString);
+            string errorMessage;
+            if (!this.database.CheckConnection(out errorMessage))
+            {
+                MessageBox.Show("Nie można połączyć się z bazą danych. Program zostanie zamknięty." + Environment.NewLine +
+                    Environment.NewLine + "Komunikat błędu:" + Environment.NewLine + errorMessage);
+                this.Close();
+                return;
+            }
+
+            try
+            {
+                DRADALIX.Location.Database = this.database;
+                this.dictionaries = new Dictionaries(this.database);
+                this.officeBMD = OfficeBMD.GetOffice(this.database, Properties.Settings.Default.OfficeSignature);
+                this.RefreshDistricts();
+                FillComboBoxes(OfficeBMD.GetOffices(this.database), this.deathBirthDocOffice);
+                FillComboBoxes(DRADALIX.Location.Country.Countries, this.birthRegistCountry, this.birthMotherCountry, this.birthFatherCountry,
+                    this.marriageRegistCountry, this.marriageManCountry, this.marriageWomanCountry, this.deathRegistCountry, this.deathCountry);
+                FillComboBoxes(DRADALIX.Location.Country.Nationalities, this.birthChildNationality, this.marriageManNationality, this.marriageWomanNationality);
+                FillComboBoxes(DRADALIX.Location.Voivodship.Voivodships, this.birthMotherVoivodship, this.birthFatherVoivodship,
+                    this.marriageManVoivodship, this.marriageWomanVoivodship, this.deathVoivodship);
+                FillComboBoxes(this.dictionaries.GetElements("RegistReason"), this.birthRegistReason, this.marriageRegistReason, this.deathRegistReason);
+                FillComboBoxes(this.dictionaries.GetElements("Education"), this.birthMotherEducation, this.birthFatherEducation,
+                    this.marriageManEducation, this.marriageWomanEducation, this.deathEducation);
+                FillComboBoxes(this.dictionaries.GetElements("Liveliness"), this.birthLiveliness, this.birthLastBirthLiveliness);
+                FillComboBoxes(this.dictionaries.GetElements("Plurality"), this.birthPlurality);
+                FillComboBoxes(this.dictionaries.GetElements("BirthPlace"), this.birthBirthPlace);
+                FillComboBoxes(this.dictionaries.GetElements("EmbryoDeath"), this.birthEmbryoDeath);
+                FillComboBoxes(this.dictionaries.GetElements("ChildGender"), this.birthChildGender);
+                FillComboBoxes(this.dictionaries.GetElements("BirthWomanMaritalStatus"), this.birthMotherMaritalStatus);
+                FillComboBoxes(this.dictionaries.GetElements("BirthManMaritalStatus"), this.birthFatherMaritalStatus);
+                FillComboBoxes(this.dictionaries.GetElements("BirthIncomeSource"), this.birthMotherIncomeSource, this.birthFatherIncomeSource);
+                FillComboBoxes(this.dictionaries.GetElements("Faith"), this.marriageFaith);
+                FillComboBoxes(this.dictionaries.GetElements("MarriageManMaritalStatus"), this.marriageManMaritalStatus);
+                FillComboBoxes(this.dictionaries.GetElements("MarriageWomanMaritalStatus"), this.marriageWomanMaritalStatus);
+                FillComboBoxes(this.dictionaries.GetElements("MarriageIncomeSource"), this.marriageManIncomeSource, this.marriageWomanIncomeSource);
+                FillComboBoxes(this.dictionaries.GetElements("DeathCardType"), this.deathCardType);
+                FillComboBoxes(this.dictionaries.GetElements("Gender"), this.deathGender);
+                FillComboBoxes(this.dictionaries.GetElements("DeathPlace"), this.deathDeathPlace);
+                FillComboBoxes(this.dictionaries.GetElements("DeceaseAscertainer"), this.deathDeceaseAscertainer);
+                FillComboBoxes(this.dictionaries.GetElements("DeathIncomeSource"), this.deathIncomeSource);
+                FillComboBoxes(this.dictionaries.GetElements("DeathPlurality"), this.deathChildBirthPlurality);
+            }
+            catch (Database.DbException dex)
+            {
+                MessageBox.Show("Wystąpił błąd podczas czytania danych z bazy. Program zostanie zamknięty." + Environment.NewLine +
+                    Environment.NewLine + "Komunikat błędu:" + Environment.NewLine + dex.Message);
+                this.Close();
+                return;
+            }
+            this.reportHeadDocType.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// Nothing has to be released on closing: the database connection is opened and closed by
+        /// each command, and the administration data is saved whenever it changes.
+        /// </summary>
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Puts the same items into each of the combo boxes, in place of what they held.
+        /// </summary>
+        private static void FillComboBoxes(object[] items, params ComboBox[] comboBoxes)
+        {
+            foreach (ComboBox comboBox in comboBoxes)
+            {
+                comboBox.Items.Clear();
+                comboBox.Items.AddRange(items);
+            }
+        }
+
+        /// <summary>
+        /// Reloads the district lists of the three record heads and of the report head, e.g. after
+        /// the verification or the administration window added a district.
+        /// </summary>
+        private void RefreshDistricts()
+        {
+            FillComboBoxes(District.GetDistricts(this.database), this.birthHeadDistrict, this.marriageHeadDistrict,
+                this.deathHeadDistrict, this.reportHeadDistrict);
+        }
+
+        // "Dodaj" is enabled when the district, year and number of the head are set, as after
+        // deleting a record (Form1.6.cs).
+        private void EnableBirthAddButton(object sender, EventArgs e)
+        {
+            this.birthAddButton.Enabled = BirthHeadDistrict != null && BirthHeadDocNumber != null && BirthHeadDocYear != null;
+        }
+
+        private void EnableMarriageAddButton(object sender, EventArgs e)
+        {
+            this.marriageAddButton.Enabled = MarriageHeadDistrict != null && MarriageHeadDocNumber != null && MarriageHeadDocYear != null;
+        }
+
+        private void EnableDeathAddButton(object sender, EventArgs e)
+        {
+            this.deathAddButton.Enabled = DeathHeadDistrict != null && DeathHeadDocNumber != null && DeathHeadDocYear != null;
+        }
+
+        #endregion Start
     }
 }

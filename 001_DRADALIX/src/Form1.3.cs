@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using norlaren.com.pl;
 
 namespace DRADALIX
 {
@@ -587,8 +586,8 @@ namespace DRADALIX
             }
             set
             {
-                if (value != null && value.Equals(Location.Country.Unknown)) // dla pustych miejsc urodzenia na wydruku ma być Polska
-                    this.marriageManCountry.SelectedItem = Location.Country.Local;
+                if (value != null && value.Equals(DRADALIX.Location.Country.Unknown)) // dla pustych miejsc urodzenia na wydruku ma być Polska
+                    this.marriageManCountry.SelectedItem = DRADALIX.Location.Country.Local;
                 this.marriageManCountry.SelectedItem = value;
             }
         }
@@ -605,8 +604,8 @@ namespace DRADALIX
             }
             set
             {
-                if (value != null && value.Equals(Location.Country.Unknown)) // dla pustych miejsc urodzenia na wydruku ma być Polska
-                    this.marriageWomanCountry.SelectedItem = Location.Country.Local;
+                if (value != null && value.Equals(DRADALIX.Location.Country.Unknown)) // dla pustych miejsc urodzenia na wydruku ma być Polska
+                    this.marriageWomanCountry.SelectedItem = DRADALIX.Location.Country.Local;
                 this.marriageWomanCountry.SelectedItem = value;
             }
         }
@@ -823,7 +822,7 @@ namespace DRADALIX
             {
                 // The check box takes precedence over any selected country.
                 if (marriageManNationalityUnknown.Checked)
-                    return Location.Country.Unknown;
+                    return DRADALIX.Location.Country.Unknown;
                 else
                     return marriageManNationality.SelectedItem as Location.Country;
             }
@@ -831,7 +830,7 @@ namespace DRADALIX
             {
                 // Unknown is stored only in the check box; the combo keeps its selection and is
                 // skipped by the getter.
-                if (value != null && value.Equals(Location.Country.Unknown))
+                if (value != null && value.Equals(DRADALIX.Location.Country.Unknown))
                 {
                     this.marriageManNationalityUnknown.Checked = true;
                     return;
@@ -851,14 +850,14 @@ namespace DRADALIX
             {
                 // When ticked, Country.Unknown is returned whatever the combo holds.
                 if (marriageWomanNationalityUnknown.Checked)
-                    return Location.Country.Unknown;
+                    return DRADALIX.Location.Country.Unknown;
                 else
                     return marriageWomanNationality.SelectedItem as Location.Country;
             }
             set
             {
                 // Unknown sets only the check box and returns, leaving the combo as it was.
-                if (value != null && value.Equals(Location.Country.Unknown))
+                if (value != null && value.Equals(DRADALIX.Location.Country.Unknown))
                 {
                     this.marriageWomanNationalityUnknown.Checked = true;
                     return;

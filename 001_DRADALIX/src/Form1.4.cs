@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.IO;
-using ElleNia.Components.Forms.ComboBoxWithOutWheel;
 using System.Web.Services.Protocols;
-using DRADALIX.Location;
 
 namespace DRADALIX
 {
@@ -189,8 +187,8 @@ namespace DRADALIX
             {
                 // For Country.Unknown the selection passes through Country.Local before the value
                 // itself is assigned.
-                if (value != null && value.Equals(Country.Unknown))
-                    deathCountry.SelectedItem = Country.Local;
+                if (value != null && value.Equals(DRADALIX.Location.Country.Unknown))
+                    deathCountry.SelectedItem = DRADALIX.Location.Country.Local;
                 deathCountry.SelectedItem = value;
             }
         }
@@ -418,11 +416,11 @@ namespace DRADALIX
         }
 
 
-        private DRADALIX.Office.District ReportHeadDistrict
+        private District ReportHeadDistrict
         {
             get
             {
-                return reportHeadDistrict.SelectedItem as DRADALIX.Office.District;
+                return reportHeadDistrict.SelectedItem as District;
             }
             set
             {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ElleNia.VisualTools;
 
 namespace DRADALIX
 {
@@ -297,6 +296,52 @@ namespace DRADALIX
 			SendData(true);
 		}
 
+		private void birthsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			tabControl1.SelectedTab = tabPage1;
+		}
+
+		private void marriagesToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			tabControl1.SelectedTab = tabPage2;
+		}
+
+		private void deathsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			tabControl1.SelectedTab = tabPage3;
+		}
+
+		private void sendReportToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			tabControl1.SelectedTab = tabPage4;
+		}
+
+		private void zamknijToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		private void oProgramieToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			MessageBox.Show("DRADALIX" + Environment.NewLine + "wersja: " + Application.ProductVersion, "O programie");
+		}
+
+		/// <summary>
+		/// Administration for the logged user; afterwards the districts and the ODBC data, which the
+		/// window may have changed, are taken in.
+		/// </summary>
+		private void authDataAdminToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OdbcData odbcAuth = adminData.OdbcAuth;
+			new AdministrationForm(adminData, loggedUser, database).ShowDialog();
+			if (adminData.OdbcAuth != odbcAuth)
+			{
+				database = new Database(adminData.OdbcAuth.ConnectionString);
+				DRADALIX.Location.Database = database;
+			}
+			RefreshDistricts();
+		}
+
 		private void marriageManBirthDate_ValueChanged(object sender, EventArgs e)
 		{
 			FillPeselBirthDate(MarriageManBirthDate, marriageManPesel1, marriageManPeselUnknown);
@@ -540,6 +585,323 @@ namespace DRADALIX
 		{
 			//Set birthMarriageState field to unknown value
 			SetDateUnknown(birthMarriageDate, DateTimePickerFormat.Long);
+		}
+
+		private void birthAddButton_Click(object sender, EventArgs e)
+		{
+			// Workaround for bug in Mono 1.1.13 version.
+			// Mono incorrectly displays NumericUpDown.
+			birthChildPesel2.Value = 0;
+			birthMotherPesel2.Value = 0;
+			birthFatherPesel2.Value = 0;
+
+			// Workaround for bug in Mono 1.1.13 version.
+			// Mono's ComboBox doesn't set selected item to null.
+			pesel1.Text = "";
+			pesel1b.Text = "";
+			pesel1c.Text = "";
+
+			ReadBirth(
+				BirthHeadDistrict, BirthHeadDocYear.Value, BirthHeadDocNumber.Value, false);
+		}
+
+		private void birthSearchButton_Click(object sender, EventArgs e)
+		{
+			SearchBirth(
+				BirthHeadDistrict,
+				BirthHeadDocYear, BirthHeadDocNumber, BirthHeadRegistDate);
+		}
+
+		private void birthSaveButton_Click(object sender, EventArgs e)
+		{
+			if (pesel1b.Text.Length == 0 && pesel1b.Enabled)
+			{
+				MessageBox.Show("Proszę podać poprawny Nr ewidencyjny PESEL dziecka.");
+				return;
+			}
+			if (pesel1.Text.Length == 0 && pesel1.Enabled)
+			{
+				MessageBox.Show("Proszę podać poprawny Nr ewidencyjny PESEL matki.");
+				return;
+			}
+			if (pesel1c.Text.Length == 0 && pesel1c.Enabled)
+			{
+				MessageBox.Show("Proszę podać poprawny Nr ewidencyjny PESEL ojca.");
+				return;
+			}
+
+			SaveBirth();
+		}
+
+		private void birthDGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
+		{
+			if (e.ColumnIndex >= 0 && e.RowIndex == -1 &&
+				birthDGV.Columns[e.ColumnIndex].Equals(birthSignatureCol))
+			{
+				birthDGV.Sort(birthOfficeCol, ListSortDirection.Ascending);
+				birthSignatureCol.HeaderCell.SortGlyphDirection = SortOrder.Ascending;
+				return;
+			}
+			if (e.ColumnIndex < 0 || e.ColumnIndex >= birthDGV.Columns.Count ||
+				e.RowIndex < 0 || e.RowIndex >= birthDGV.Rows.Count)
+			{
+				return;
+			}
+
+			DataGridViewRow selectedRow = birthDGV.Rows[e.RowIndex];
+			switch (birthDGV.Columns[e.ColumnIndex].Name)
+			{
+				case "birthEditCol":
+					ReadBirth(
+						District.GetDistrict(database, selectedRow.Cells["birthDistrictCol"].Value.ToString()),
+						Convert.ToInt32(selectedRow.Cells["birthDocYearCol"].Value),
+						Convert.ToInt32(selectedRow.Cells["birthDocNumberCol"].Value),
+						true);
+					break;
+				case "birthDeleteCol":
+					DialogResult result = MessageBox.Show("Czy na pewno usunąć akt o numerze '" + selectedRow.Cells["birthSignatureCol"].Value + "'?", string.Empty, MessageBoxButtons.YesNo);
+					if (result == DialogResult.Yes)
+					{
+						try
+						{
+							int i = Birth.DeleteDataFromDb(
+								database,
+								selectedRow.Cells["birthOfficeCol"].Value,
+								selectedRow.Cells["birthDistrictCol"].Value,
+								selectedRow.Cells["birthDocYearCol"].Value,
+								selectedRow.Cells["birthDocNumberCol"].Value);
+							// Displaying deleted records number.
+							MessageBox.Show("Liczba usuniętych wpisów: " + i);
+
+							// Enable button 'Dodaj' if normal fields are filled.
+							birthAddButton.Enabled =
+								BirthHeadDistrict != null &&
+								BirthHeadDocNumber != null && BirthHeadDocYear != null;
+							// Refresh search list (selected district & doc year).
+							SearchBirth(BirthHeadDistrict, BirthHeadDocYear, BirthHeadDocNumber, BirthHeadRegistDate);
+						}
+						catch (Database.DbException exception)
+						{
+							System.Windows.Forms.MessageBox.Show("Wystąpił błąd podczas usuwania wpisu z bazy danych." + Environment.NewLine +
+								Environment.NewLine +
+								"Komunikat błędu:" + Environment.NewLine +
+								exception.Message);
+						}
+					}
+					break;
+				default:
+					return;
+			}
+		}
+
+		private void birthRegistDate_ValueChanged(object sender, EventArgs e)
+		{
+			// No date on the form may come after the registration date; the child's birth date
+			// carries the hour, so it may fall anywhere in the registration day.
+			birthChildBirthDate.MaxDate = birthRegistDate.Value.Date.AddDays(1).AddMinutes(-1);
+			birthMotherBirthDate.MaxDate = birthRegistDate.Value;
+			birthFatherBirthDate.MaxDate = birthRegistDate.Value;
+			birthLastBirthDate.MaxDate = birthRegistDate.Value;
+			birthMarriageDate.MaxDate = birthRegistDate.Value;
+		}
+
+		private void birthRegistReason_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SelectRegistCountry(BirthRegistReason, birthRegistCountry);
+			EnableBirthSaveButton();
+		}
+
+		private void birthLiveliness_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SetEmbryoDeath(BirthLiveliness, birthEmbryoDeath);
+			SetPluralControlsBirthOrder();
+		}
+
+		private void birthLastBirthDate_ValueChanged(object sender, EventArgs e)
+		{
+			SetDateUnknown(birthLastBirthDate, DateTimePickerFormat.Long);
+		}
+
+		private void birthChildBirthDate_ValueChanged(object sender, EventArgs e)
+		{
+			FillPeselBirthDate(BirthChildBirthDate, birthChildPesel1, birthChildPeselUnknown);
+			SetBirthOrderMin();
+		}
+
+		private void birthMotherBirthDate_ValueChanged(object sender, EventArgs e)
+		{
+			SetDateUnknown(birthMotherBirthDate, DateTimePickerFormat.Long);
+			FillPeselBirthDate(BirthMotherBirthDate, birthMotherPesel1, birthMotherPeselUnknown);
+			SetBirthOrderMin();
+		}
+
+		private void birthFatherBirthDate_ValueChanged(object sender, EventArgs e)
+		{
+			SetDateUnknown(birthFatherBirthDate, DateTimePickerFormat.Long);
+			FillPeselBirthDate(BirthFatherBirthDate, birthFatherPesel1, birthFatherPeselUnknown);
+		}
+
+		private void birthChildGender_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			FillPeselGender(BirthChildGender, birthChildPesel3);
+			birthChildPesel3_SelectedIndexChanged(null, null);
+		}
+
+		private void birthChildPeselUnknown_CheckedChanged(object sender, EventArgs e)
+		{
+			birthChildPesel.Enabled = !birthChildPeselUnknown.Checked;
+		}
+
+		private void birthMotherPeselUnknown_CheckedChanged(object sender, EventArgs e)
+		{
+			birthMotherPesel.Enabled = !birthMotherPeselUnknown.Checked;
+			FillPluralBirthMotherPesel();
+		}
+
+		private void birthFatherPeselUnknown_CheckedChanged(object sender, EventArgs e)
+		{
+			birthFatherPesel.Enabled = !birthFatherPeselUnknown.Checked;
+		}
+
+		private void birthChildPesel1_TextChanged(object sender, EventArgs e)
+		{
+			FillPeselControlCode(birthChildPesel1.Text, (int)birthChildPesel2.Value, birthChildPesel3.SelectedItem, birthChildPesel4);
+		}
+
+		private void birthChildPesel2_ValueChanged(object sender, EventArgs e)
+		{
+			FillPeselControlCode(birthChildPesel1.Text, (int)birthChildPesel2.Value, birthChildPesel3.SelectedItem, birthChildPesel4);
+			pesel1b.Text = Convert.ToString(string.Format("{0:000}", birthChildPesel2.Value));
+		}
+
+		private void birthChildPesel3_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			FillPeselControlCode(birthChildPesel1.Text, (int)birthChildPesel2.Value, birthChildPesel3.SelectedItem, birthChildPesel4);
+		}
+
+		// The mother's PESEL is copied to the further children of a multiple birth.
+		private void birthMotherPesel1_TextChanged(object sender, EventArgs e)
+		{
+			FillPeselControlCode(birthMotherPesel1.Text, (int)birthMotherPesel2.Value, birthMotherPesel3.SelectedItem, birthMotherPesel4);
+			FillPluralBirthMotherPesel();
+		}
+
+		private void birthMotherPesel2_ValueChanged(object sender, EventArgs e)
+		{
+			FillPeselControlCode(birthMotherPesel1.Text, (int)birthMotherPesel2.Value, birthMotherPesel3.SelectedItem, birthMotherPesel4);
+			pesel1.Text = Convert.ToString(string.Format("{0:000}", birthMotherPesel2.Value));
+			FillPluralBirthMotherPesel();
+		}
+
+		private void birthMotherPesel3_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			FillPeselControlCode(birthMotherPesel1.Text, (int)birthMotherPesel2.Value, birthMotherPesel3.SelectedItem, birthMotherPesel4);
+			FillPluralBirthMotherPesel();
+		}
+
+		private void birthFatherPesel1_TextChanged(object sender, EventArgs e)
+		{
+			FillPeselControlCode(birthFatherPesel1.Text, (int)birthFatherPesel2.Value, birthFatherPesel3.SelectedItem, birthFatherPesel4);
+		}
+
+		private void birthFatherPesel2_ValueChanged(object sender, EventArgs e)
+		{
+			FillPeselControlCode(birthFatherPesel1.Text, (int)birthFatherPesel2.Value, birthFatherPesel3.SelectedItem, birthFatherPesel4);
+			pesel1c.Text = Convert.ToString(string.Format("{0:000}", birthFatherPesel2.Value));
+		}
+
+		private void birthFatherPesel3_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			FillPeselControlCode(birthFatherPesel1.Text, (int)birthFatherPesel2.Value, birthFatherPesel3.SelectedItem, birthFatherPesel4);
+		}
+
+		private void birthMotherCountry_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			CountryChanged(BirthMotherCountry, birthMotherLocation, birthMotherVoivodship);
+		}
+
+		private void birthFatherCountry_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			CountryChanged(BirthFatherCountry, birthFatherLocation, birthFatherVoivodship);
+		}
+
+		private void birthMotherVoivodship_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SelectPoviats(BirthMotherVoivodship, birthMotherPoviat);
+		}
+
+		private void birthFatherVoivodship_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SelectPoviats(BirthFatherVoivodship, birthFatherPoviat);
+		}
+
+		private void birthMotherPoviat_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SelectCommunes(BirthMotherPoviat, birthMotherCommune);
+		}
+
+		private void birthFatherPoviat_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SelectCommunes(BirthFatherPoviat, birthFatherCommune);
+		}
+
+		private void birthMotherCommune_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SelectLocalities(BirthMotherCommune, birthMotherLocality);
+		}
+
+		private void birthFatherCommune_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SelectLocalities(BirthFatherCommune, birthFatherLocality);
+		}
+
+		private void birthMotherLocationUnknown_CheckedChanged(object sender, EventArgs e)
+		{
+			LocationUnknownChanged(birthMotherLocationUnknown.Checked, birthMotherCountry);
+		}
+
+		private void birthFatherLocationUnknown_CheckedChanged(object sender, EventArgs e)
+		{
+			LocationUnknownChanged(birthFatherLocationUnknown.Checked, birthFatherCountry);
+		}
+
+		private void birthChildNationalityUnknown_CheckedChanged(object sender, EventArgs e)
+		{
+			SetNationalityUnknown(birthChildNationalityUnknown.Checked, birthChildNationality);
+		}
+
+		private void birthChildWeightUnknown_CheckedChanged(object sender, EventArgs e)
+		{
+			SetNumberUnknown(birthChildWeightUnknown.Checked, birthChildWeight);
+		}
+
+		private void birthChildLengthUnknown_CheckedChanged(object sender, EventArgs e)
+		{
+			SetNumberUnknown(birthChildLengthUnknown.Checked, birthChildLength);
+		}
+
+		private void birthPregnancyPeriodUnknown_CheckedChanged(object sender, EventArgs e)
+		{
+			SetNumberUnknown(birthPregnancyPeriodUnknown.Checked, birthPregnancyPeriod);
+		}
+
+		// The birth orders of the further children of a multiple birth follow the main ones.
+		private void birthGeneralBirthOrderUnknown_CheckedChanged(object sender, EventArgs e)
+		{
+			SetNumberUnknown(birthGeneralBirthOrderUnknown.Checked, birthGeneralBirthOrder);
+			SetPluralControlsBirthOrder();
+		}
+
+		private void birthLiveBirthOrderUnknown_CheckedChanged(object sender, EventArgs e)
+		{
+			SetNumberUnknown(birthLiveBirthOrderUnknown.Checked, birthLiveBirthOrder);
+			SetPluralControlsBirthOrder();
+		}
+
+		private void birthMarriageBirthOrderUnknown_CheckedChanged(object sender, EventArgs e)
+		{
+			SetNumberUnknown(birthMarriageBirthOrderUnknown.Checked, birthMarriageBirthOrder);
+			SetPluralControlsBirthOrder();
 		}
 
 		private void marriageRegistDate_ValueChanged(object sender, EventArgs e)
@@ -838,11 +1200,84 @@ namespace DRADALIX
 			tabControl1.SelectedTab = tabPage3;
 		}
 
+		private void reportBirthDGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
+		{
+			if (e.ColumnIndex >= 0 && e.RowIndex == -1 &&
+				reportBirthDGV.Columns[e.ColumnIndex].Equals(reportBirthSignatureCol))
+			{
+				reportBirthDGV.Sort(reportBirthOfficeCol, ListSortDirection.Ascending);
+				reportBirthSignatureCol.HeaderCell.SortGlyphDirection = SortOrder.Ascending;
+				return;
+			}
+
+			if (e.ColumnIndex < 0 || e.ColumnIndex >= reportBirthDGV.Columns.Count ||
+				e.RowIndex < 0 || e.RowIndex >= reportBirthDGV.Rows.Count)
+			{
+				return;
+			}
+
+			if (!reportBirthDGV.Columns[e.ColumnIndex].Name.Equals("reportBirthEditCol"))
+			{
+				return;
+			}
+
+			DataGridViewRow selectedRow = reportBirthDGV.Rows[e.RowIndex];
+			ReadBirth(
+				District.GetDistrict(database, selectedRow.Cells["reportBirthDistrictCol"].Value.ToString()),
+				Convert.ToInt32(selectedRow.Cells["reportBirthDocYearCol"].Value),
+				Convert.ToInt32(selectedRow.Cells["reportBirthDocNumberCol"].Value),
+				true);
+			tabControl1.SelectedTab = tabPage1;
+		}
+
+		/// <summary>
+		/// Lists the sends of the chosen kind of record by the head's filters; only the grid of
+		/// that kind is shown, and it is the one that Document_PrintPage prints.
+		/// </summary>
+		private void reportGenerate_Click(object sender, EventArgs e)
+		{
+			DataGridView dgv;
+			SendTable model;
+			switch (reportHeadDocType.SelectedIndex)
+			{
+				case 1:
+					model = marriageSendTable = new MarriageSendTable(officeBMD, ReportHeadDistrict, ReportHeadDocYear, ReportHeadDocNumber, ReportHeadRegistDate);
+					dgv = reportMarriageDGV;
+					break;
+				case 2:
+					model = deathSendTable = new DeathSendTable(officeBMD, ReportHeadDistrict, ReportHeadDocYear, ReportHeadDocNumber, ReportHeadRegistDate);
+					dgv = reportDeathDGV;
+					break;
+				default:
+					model = birthSendTable = new BirthSendTable(officeBMD, ReportHeadDistrict, ReportHeadDocYear, ReportHeadDocNumber, ReportHeadRegistDate);
+					dgv = reportBirthDGV;
+					break;
+			}
+			FillSearchDGV(dgv, model, database);
+			foreach (Control c in splitContainer4.Panel2.Controls)
+				c.Visible = c == dgv;
+			splitContainer4.Panel2Collapsed = false;
+			reportPrint.Visible = true;
+		}
+
+		/// <summary>
+		/// Prints the report grid shown, through a print preview, so that it can be seen and
+		/// printed from there.
+		/// </summary>
+		private void reportPrint_Click(object sender, EventArgs e)
+		{
+			PrintDocument document = new PrintDocument();
+			document.PrintPage += new PrintPageEventHandler(Document_PrintPage);
+			PrintPreviewDialog preview = new PrintPreviewDialog();
+			preview.Document = document;
+			preview.ShowDialog();
+		}
+
 		private static void SelectRegistCountry(IDictionaryElement registReason, ComboBox country)
 		{
 			// Reason code "1" removes the local country and lets the user choose another one. Any
 			// other reason, including null, forces the local country.
-			Location.Country medicalReport = Location.Country.Local;
+			Location.Country medicalReport = DRADALIX.Location.Country.Local;
 			
 			if (registReason != null && registReason.Code.Equals("1"))
 			{

@@ -4,12 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DRADALIX.Configuration;
-using Database;
 using Microsoft.Win32;
-using OfficeBMDDoc;
-using PersonalInfo;
-using ElleNia.Components.Forms.ComboBoxWithOutWheel;
 
 namespace DRADALIX
 {
@@ -338,8 +333,8 @@ namespace DRADALIX
                 // Weryfikuje dokumenty i wyświetla okno dialogowe ze statusem weryfikacji.
                 DocsValidationForm docsValidationWindow = new DocsValidationForm(unvalidBirthDocs, unvalidMarriagDocs,
                         unvalidDeathDocs, database, dictionaries, loggedUser,
-                        new SystemProviderConverter(GetSystemProvider),
-                        new ErrorMessagesGetter(GetErrorMessages));
+                        new OfficeBMDDoc.SystemProviderConverter(GetSystemProvider),
+                        new OfficeBMDDoc.ErrorMessagesGetter(GetErrorMessages));
                 // ShowDialog blocks until the validation window closes. Its counters are read only
                 // after that.
                 docsValidationWindow.ShowDialog();
@@ -396,7 +391,7 @@ namespace DRADALIX
                         "Wszystkie dokumenty są dostępne w trybie wyszukiwania. Przed wysyłką można je przeglądać, korygować lub usuwać."
                         );
             }
-            catch (DbException dbE)
+            catch (Database.DbException dbE)
             {
                 MessageBox.Show(
                             "Wystąpił błąd podczas czytania danych z bazy." + Environment.NewLine + Environment.NewLine +
@@ -441,6 +436,45 @@ namespace DRADALIX
 				birthPrevNextButton.Text = "<<   Wstecz";
 				birthSaveButton.Enabled = true;
 			}
+		}
+
+		/// <summary>
+		/// Keeps one PluralBirthControl per further child in birthPluralBirthPanel. A plurality that
+		/// fixes the number of children fixes the number of panels; one that does not keeps one
+		/// panel after the last child whose birth record exists.
+		/// </summary>
+		void BirthExistenceCheckBox_CheckedChanged(object sender, EventArgs e)
+		{
+			if (pluralBirthControls == null)
+				pluralBirthControls = new PluralBirthControl[0];
+			int count = CountPluralBirth() - 1;
+			if (BirthPlurality != null && Birth.CountPluralBirth(BirthPlurality) < 0) {
+				count = 1;
+				for (int i = 0; i < pluralBirthControls.Length; i++)
+					if (pluralBirthControls[i].BirthDocExists)
+						count = i + 2;
+			}
+			for (int i = count; i < pluralBirthControls.Length; i++)
+				birthPluralBirthPanel.Controls.Remove(pluralBirthControls[i]);
+			int oldCount = pluralBirthControls.Length;
+			Array.Resize(ref pluralBirthControls, count);
+			for (int i = oldCount; i < count; i++) {
+				PluralBirthControl c = new PluralBirthControl(dictionaries, District.GetDistricts(database));
+				c.Top = i * c.Height;
+				c.BirthDocDistrict = BirthDistrict;
+				c.BirthExistenceCheckBox.CheckedChanged += new EventHandler(BirthExistenceCheckBox_CheckedChanged);
+				c.LiveBirthOrderNUD.ValueChanged += new EventHandler(LiveBirthOrderNUD_ValueChanged);
+				c.LiveBirthOrderNUDUnknown.CheckedChanged += new EventHandler(LiveBirthOrderNUDUnknown_CheckedChanged);
+				c.LivelinessComboBox.SelectedIndexChanged += new EventHandler(LivelinessComboBox_SelectedIndexChanged);
+				c.ChildLengthNUD.LostFocus += new EventHandler(ChildLengthNUD_LostFocus);
+				c.ChildWeightNUD.LostFocus += new EventHandler(ChildWeightNUD_LostFocus);
+				pluralBirthControls[i] = c;
+				birthPluralBirthPanel.Controls.Add(c);
+			}
+			if (count > 0)
+				birthPluralBirthPanel.Height = count * pluralBirthControls[0].Height;
+			SetPluralControlsBirthOrder();
+			FillPluralBirthMotherPesel();
 		}
 		#endregion
 		#endregion
@@ -584,7 +618,7 @@ namespace DRADALIX
 			else {
 				peselUnknown.Enabled = true;
 				if (birthDate.Value != null) {
-					peselBirthDate.Text = Pesel.GetBirthDate(birthDate.Value.Value);
+					peselBirthDate.Text = PersonalInfo.Pesel.GetBirthDate(birthDate.Value.Value);
 				}
 				else {
 					peselBirthDate.Text = string.Empty;
@@ -605,10 +639,10 @@ namespace DRADALIX
 			if (gender != null) {
 				switch (gender.Code) {
 				case "1":
-					peselGender.Items.AddRange(Pesel.ManGenderCodes);
+					peselGender.Items.AddRange(PersonalInfo.Pesel.ManGenderCodes);
 					break;
 				case "2":
-					peselGender.Items.AddRange(Pesel.WomanGenderCodes);
+					peselGender.Items.AddRange(PersonalInfo.Pesel.WomanGenderCodes);
 					break;
 				}
 			}
@@ -628,7 +662,7 @@ namespace DRADALIX
 			if (!string.IsNullOrEmpty(birthDate) && gender != null) {
 				// The series is padded to three digits, and the gender item is converted to a
 				// char. Example: series 45 is passed as "045".
-				controlCode.Text = Pesel.GetControlCode(birthDate, string.Format("{0:000}", series), Convert.ToChar(gender)).ToString();
+				controlCode.Text = PersonalInfo.Pesel.GetControlCode(birthDate, string.Format("{0:000}", series), Convert.ToChar(gender)).ToString();
 			}
 			else {
 				controlCode.Text = string.Empty;

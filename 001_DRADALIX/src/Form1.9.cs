@@ -4,17 +4,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using ElleNia;
-using DRADALIX.Forms;
-using ElleNia.BAZUNList;
-using ElleNia.BAZUNList.Entities;
-using ElleNia.BAZUNList.WebServices;
 using ElleNia.Components.Forms;
-using ElleNia.ScannerInterface;
-using WIA;
 using System.Security.Cryptography;
-
-using DRADALIX.Classes;
 
 namespace DRADALIX {
     /// <summary>

@@ -9,6 +9,114 @@ namespace DRADALIX
         #region read
 
         /// <summary>
+        /// Same flow as ReadMarriage for birth records. The further children of a multiple birth
+        /// have cards of their own, so their panels start empty.
+        /// </summary>
+        private void ReadBirth(District district, int docYear, int docNumber, bool search)
+        {
+            try
+            {
+                this.splitContainer1.Panel2Collapsed = true;
+
+                Birth b = null;
+
+                try
+                {
+                    b = Birth.SelectDataFromDb(this.database, this.dictionaries, this.officeBMD, district, docYear, docNumber);
+                }
+                catch (RowNotInTableException)
+                {
+                    // jeżeli nie istnieje już obiekt w bazie, null pomoże nam w dalszym działaniu
+                }
+                catch (Database.DbException dex)
+                {
+                    MessageBox.Show("Wystąpił błąd podczas czytania danych z bazy." + Environment.NewLine +
+                        Environment.NewLine + "Komunikat błędu:" + Environment.NewLine + dex.Message);
+                    return;
+                }
+
+                this.BirthHeadDistrict = district;
+                this.BirthHeadDocYear = docYear;
+                this.BirthHeadDocNumber = docNumber;
+
+                if (b != null && !search)
+                {
+                    MessageBox.Show("Akt o podanym numerze występuje w bazie danych. Wybierz formularz z listy, aby wczytać zapisane dane.");
+                    this.SearchBirth(district, docYear, docNumber, null);
+                    return;
+                }
+
+                if (b == null && search)
+                    MessageBox.Show("Akt o podanym numerze nie występuje w bazie danych. Tworzę pusty wpis do edycji.");
+
+                if (b == null || !search)
+                    this.InitBirthControls();
+                else
+                {
+                    this.BirthSystemProvider = b.SystemProvider;
+                    this.BirthRegistDate = b.RegistDate;
+                    this.BirthRegistReason = b.RegistReason;
+                    this.BirthRegistCountry = b.RegistCountry;
+
+                    this.BirthLiveliness = b.BirthInfo.Liveliness;
+                    this.BirthPlurality = b.BirthInfo.Plurality;
+                    this.BirthPregnancyPeriod = b.BirthInfo.PregnancyPeriod;
+                    this.BirthBirthPlace = b.BirthInfo.BirthPlace;
+                    this.BirthGeneralBirthOrder = b.BirthInfo.GeneralBirthOrder;
+                    this.BirthLiveBirthOrder = b.BirthInfo.LiveBirthOrder;
+                    this.BirthMarriageBirthOrder = b.BirthInfo.MarriageBirthOrder;
+                    this.BirthLastBirthDate = b.BirthInfo.LastBirthDate;
+                    this.BirthLastBirthLiveliness = b.BirthInfo.LastBirthLiveliness;
+                    this.BirthEmbryoDeath = b.BirthInfo.EmbryoDeath;
+                    this.BirthChildWeight = b.BirthInfo.ChildWeight;
+                    this.BirthChildLength = b.BirthInfo.ChildLength;
+                    this.BirthMarriageDate = b.BirthInfo.ParentsMarriageDate;
+                    this.BirthChildBirthDate = b.BirthInfo.BirthDate;
+
+                    this.BirthChildGender = b.ChildInfo.Gender;
+                    this.BirthChildPesel = b.ChildInfo.PersonPesel;
+                    this.BirthChildNationality = b.ChildInfo.Nationality;
+
+                    this.BirthMotherBirthDate = b.MotherInfo.BirthDate;
+                    this.BirthMotherPesel = b.MotherInfo.PersonPesel;
+                    this.BirthMotherLocationInfo = b.MotherInfo.LocationInfo;
+                    this.BirthMotherMaritalStatus = b.MotherInfo.MaritalStatus;
+                    this.BirthMotherEducation = b.MotherInfo.Education;
+                    this.BirthMotherIncomeSource = b.MotherInfo.IncomeSource;
+
+                    this.BirthFatherBirthDate = b.FatherInfo.BirthDate;
+                    this.BirthFatherPesel = b.FatherInfo.PersonPesel;
+                    this.BirthFatherLocationInfo = b.FatherInfo.LocationInfo;
+                    this.BirthFatherMaritalStatus = b.FatherInfo.MaritalStatus;
+                    this.BirthFatherEducation = b.FatherInfo.Education;
+                    this.BirthFatherIncomeSource = b.FatherInfo.IncomeSource;
+                }
+
+                this.BirthDistrict = district;
+                this.BirthDocYear = docYear;
+                this.BirthDocNumber = docNumber;
+
+                // The panels of the further children start empty for each record.
+                this.birthPluralBirthPanel.Controls.Clear();
+                this.pluralBirthControls = null;
+                this.birthPlurality_SelectedIndexChanged(null, null);
+                this.birthPrevNextButton.Text = "Dalej   >>";
+                ShowCaseControls(this.splitContainer1, this.groupBox1, this.birthDGV, this.birthPluralBirthPanel, this.birthSaveButton);
+
+                if (b != null)
+                    if (search)
+                    {
+                        this.ValidateDoc(b, true);
+                        FocusOnInvalidControl(b);
+                    }
+            }
+            catch
+            {
+                MessageBox.Show("Wystąpił błąd podczas czytania danych z bazy. Wpis może zawierać błędy uniemożliwiające jego wczytanie. Jeśli problem będzie się powtarzał, należy usunąć wpis i wprowadzić go na nowo.");
+            }
+        }
+
+        /// <summary>
         /// Loads a marriage record into the edit form. With search false the caller is creating a
         /// new record, so a number already in the database sends the user to the result list
         /// instead; with search true a missing record opens an empty form for that number.
@@ -255,6 +363,116 @@ namespace DRADALIX
            {
                MessageBox.Show("Wystąpił błąd podczas czytania danych z bazy. Wpis może zawierać błędy uniemożliwiające jego wczytanie. Jeśli problem będzie się powtarzał, należy usunąć wpis i wprowadzić go na nowo.");
            }
+        }
+
+        /// <summary>
+        /// Clears the birth tab for a new record. The registration date comes first: it is the
+        /// upper bound of the other dates, which show that bound when they hold no value. Dates
+        /// that may be left unknown start unknown.
+        /// </summary>
+        private void InitBirthControls()
+        {
+            this.BirthSystemProvider = string.Empty;
+            this.BirthRegistDate = this.ACTUAL_DATE;
+            this.BirthRegistCountry = null;
+            this.BirthRegistReason = null;
+            this.BirthLiveliness = null;
+            this.BirthPlurality = null;
+            this.BirthPregnancyPeriod = new UnknownObject<int?>(null);
+            this.BirthBirthPlace = null;
+            this.BirthGeneralBirthOrder = new UnknownObject<int?>(null);
+            this.BirthLiveBirthOrder = new UnknownObject<int?>(null);
+            this.BirthMarriageBirthOrder = new UnknownObject<int?>(null);
+            this.BirthLastBirthDate = new UnknownObject<DateTime?>();
+            this.BirthLastBirthLiveliness = null;
+            this.BirthEmbryoDeath = null;
+            this.BirthChildWeight = new UnknownObject<int?>(null);
+            this.BirthChildLength = new UnknownObject<int?>(null);
+            this.BirthMarriageDate = new UnknownObject<DateTime?>();
+            this.BirthChildBirthDate = new UnknownObject<DateTime?>(null);
+            this.BirthChildGender = null;
+            this.BirthChildPesel = null;
+            this.BirthChildNationality = null;
+            this.BirthMotherBirthDate = new UnknownObject<DateTime?>(null);
+            this.BirthMotherPesel = null;
+            this.BirthMotherLocationInfo = null;
+            this.BirthMotherMaritalStatus = null;
+            this.BirthMotherEducation = null;
+            this.BirthMotherIncomeSource = null;
+            this.BirthFatherBirthDate = new UnknownObject<DateTime?>(null);
+            this.BirthFatherPesel = null;
+            this.BirthFatherLocationInfo = null;
+            this.BirthFatherMaritalStatus = null;
+            this.BirthFatherEducation = null;
+            this.BirthFatherIncomeSource = null;
+        }
+
+        /// <summary>
+        /// Clears the marriage tab for a new record, the registration date first as for births.
+        /// </summary>
+        private void InitMarriageControls()
+        {
+            this.MarriageSystemProvider = string.Empty;
+            this.MarriageRegistDate = this.ACTUAL_DATE;
+            this.MarriageRegistCountry = null;
+            this.MarriageRegistReason = null;
+            this.MarriageMarriageDate = null;
+            this.MarriageFaith = null;
+            this.MarriageManBirthDate = new UnknownObject<DateTime?>(null);
+            this.MarriageWomanBirthDate = new UnknownObject<DateTime?>(null);
+            this.MarriageManPesel = null;
+            this.MarriageWomanPesel = null;
+            this.MarriageManMaritalStatus = null;
+            this.MarriageWomanMaritalStatus = null;
+            this.MarriageManLastMarriageEndYear = new UnknownObject<int?>(null);
+            this.MarriageWomanLastMarriageEndYear = new UnknownObject<int?>(null);
+            this.MarriageManWhichMarriage = new UnknownObject<int?>(null);
+            this.MarriageWomanWhichMarriage = new UnknownObject<int?>(null);
+            this.MarriageManEducation = null;
+            this.MarriageWomanEducation = null;
+            this.MarriageManIncomeSource = null;
+            this.MarriageWomanIncomeSource = null;
+            this.MarriageManLocationInfo = null;
+            this.MarriageWomanLocationInfo = null;
+            this.MarriageManNationality = null;
+            this.MarriageWomanNationality = null;
+        }
+
+        /// <summary>
+        /// Clears the death tab for a new record, the registration date first as for births.
+        /// </summary>
+        private void InitDeathControls()
+        {
+            this.DeathSystemProvider = string.Empty;
+            this.DeathRegistDate = this.ACTUAL_DATE;
+            this.DeathRegistCountry = null;
+            this.DeathRegistReason = null;
+            this.DeathCardType = null;
+            this.DeathDeathDate = null;
+            this.DeathDeathHour = new UnknownObject<DateTime?>(null);
+            this.DeathBirthDate = new UnknownObject<DateTime?>(null);
+            this.DeathBirthHour = new UnknownObject<DateTime?>(null);
+            this.DeathGender = null;
+            this.DeathPesel = null;
+            this.DeathDeathPlace = null;
+            this.DeathDeceaseAscertainer = null;
+            this.DeathChildBirthPlurality = null;
+            this.DeathChildBirthOrder = new UnknownObject<int?>(null);
+            this.DeathChildWeight = new UnknownObject<int?>(null);
+            this.DeathChildLength = new UnknownObject<int?>(null);
+            this.DeathPregnancyPeriod = new UnknownObject<int?>(null);
+            this.DeathBirthDocOffice = null;
+            this.DeathBirthDocDistrict = null;
+            this.DeathBirthDocYear = null;
+            this.DeathBirthDocNumber = null;
+            this.DeathMaritalStatus = null;
+            this.DeathEducation = null;
+            this.DeathIncomeSource = null;
+            this.DeathLocationInfo = null;
+            this.DeathWidowBirthDate = new UnknownObject<DateTime?>();
+            this.DeathMarriageYear = new UnknownObject<int?>(null);
+            this.DeathParentsMarriageYear = new UnknownObject<int?>(null);
+            this.DeathChildMotherBirthDate = new UnknownObject<DateTime?>();
         }
         #endregion read
     }

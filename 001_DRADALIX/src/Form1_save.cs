@@ -21,9 +21,25 @@ namespace DRADALIX
                 return;
             }
 
+            // The cards of the further children of a multiple birth are validated like the main one
+            // before any card is written.
+            Birth[] children = new Birth[this.pluralBirthControls == null ? 0 : this.pluralBirthControls.Length];
+            for (int i = 0; i < children.Length; i++)
+            {
+                children[i] = this.GetBirth(i);
+                if (children[i] != null && !this.ValidateDoc(children[i], false, "dziecka nr " + (i + 2) + " ", " w formularzu dziecka nr " + (i + 2)))
+                {
+                    this.FocusOnPluralBirthControl(children[i], i);
+                    return;
+                }
+            }
+
             try
             {
                 b.InsertOrUpdateDataInDb(this.database);
+                foreach (Birth child in children)
+                    if (child != null)
+                        child.InsertOrUpdateDataInDb(this.database);
             }
             catch (Database.DbException dex)
             {
@@ -49,7 +65,7 @@ namespace DRADALIX
                 this.BirthDistrict,
                 this.BirthDocYear,
                 this.BirthDocNumber,
-                this.GetSystemProvider(this.BirthSystemProvider),
+                GetSystemProvider(this.BirthSystemProvider),
                 this.version,
                 this.loggedUser,
                 this.BirthRegistDate,
@@ -105,7 +121,7 @@ namespace DRADALIX
                 this.pluralBirthControls[ind].BirthDocDistrict,
                 this.pluralBirthControls[ind].BirthDocYear,
                 this.pluralBirthControls[ind].BirthDocNumber,
-                this.GetSystemProvider(this.pluralBirthControls[ind].BirthDocSystemProvider),
+                GetSystemProvider(this.pluralBirthControls[ind].BirthDocSystemProvider),
                 this.version,
                 this.loggedUser,
                 this.pluralBirthControls[ind].BirthDocRegistDate,
@@ -155,7 +171,7 @@ namespace DRADALIX
                 this.MarriageDistrict,
                 this.MarriageDocYear,
                 this.MarriageDocNumber,
-                this.GetSystemProvider(this.MarriageSystemProvider),
+                GetSystemProvider(this.MarriageSystemProvider),
                 this.version,
                 this.loggedUser,
                 this.MarriageRegistDate,
@@ -212,7 +228,7 @@ namespace DRADALIX
                 this.DeathDistrict, 
                 this.DeathDocYear,
                 this.DeathDocNumber,
-                this.GetSystemProvider(this.DeathSystemProvider),
+                GetSystemProvider(this.DeathSystemProvider),
                 this.version,
                 this.loggedUser,
                 this.DeathRegistDate,

@@ -115,7 +115,7 @@ namespace DRADALIX
         {
             // Address fields below country apply only to the local country; any other or no
             // country disables them and clears the voivodship.
-            if (country == null || !country.Equals(Location.Country.Local))
+            if (country == null || !country.Equals(DRADALIX.Location.Country.Local))
             {
                 location.Enabled = false;
                 voivodship.SelectedIndex = -1;
@@ -138,7 +138,7 @@ namespace DRADALIX
             {
                 try
                 {
-                    poviat.Items.AddRange(Location.Poviat.GetPoviats(voivodship));
+                    poviat.Items.AddRange(DRADALIX.Location.Poviat.GetPoviats(voivodship));
                 }
                 catch (Database.DbException dex)
                 {
@@ -157,7 +157,7 @@ namespace DRADALIX
             {
                 try
                 {
-                    commune.Items.AddRange(Location.Commune.GetCommunes(poviat));
+                    commune.Items.AddRange(DRADALIX.Location.Commune.GetCommunes(poviat));
                 }
                 catch (Database.DbException dex)
                 {
@@ -176,7 +176,7 @@ namespace DRADALIX
             {
                 try
                 {
-                    locality.Items.AddRange(Location.Locality.GetLocalities(commune));
+                    locality.Items.AddRange(DRADALIX.Location.Locality.GetLocalities(commune));
                 }
                 catch (Database.DbException dex)
                 {
