@@ -208,13 +208,15 @@ namespace DRADALIX.Tests
 
                 number.Text = "5";
                 Assert.Equal(5, number.Value);
+                number.Text = "12";
+                Assert.Equal(12, number.Value);
                 number.Text = string.Empty;
                 validate.Invoke(number, null);
                 update.Invoke(number, null);
-                Assert.Equal(5, number.Value);
+                Assert.Equal(12, number.Value);
                 Assert.Equal(string.Empty, number.Text);
                 number.UpButton();
-                Assert.Equal("6", number.Text);
+                Assert.Equal("13", number.Text);
 
                 series.Value = 45;
                 Assert.Equal("045", series.Text);

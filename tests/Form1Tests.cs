@@ -1,9 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Odbc;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -19,7 +24,8 @@ namespace DRADALIX.Tests
         /// Answers the modal windows that open while Form1 works, in order: a string is typed into
         /// an input box (OK), a DialogResult closes a message box. With no answer left a message box
         /// gets Yes (which also closes an OK box) and an input box Cancel. A print preview is closed
-        /// and its document kept, as are the message texts.
+        /// and its document kept, as are the message texts. A verifying or sending window is closed
+        /// once its work has ended. The window opened last is answered first.
         /// </summary>
         private sealed class Answers : IDisposable
         {
@@ -34,12 +40,12 @@ namespace DRADALIX.Tests
                 timer.Interval = 50;
                 timer.Tick += delegate
                 {
+                    Form last = null;
                     foreach (Form f in Application.OpenForms)
                         if (f.Modal && f.Visible && f.DialogResult == DialogResult.None)
-                        {
-                            Answer(f);
-                            return;
-                        }
+                            last = f;
+                    if (last != null)
+                        Answer(last);
                 };
                 timer.Start();
             }
@@ -50,6 +56,13 @@ namespace DRADALIX.Tests
                 {
                     Previews.Add(((PrintPreviewDialog)f).Document);
                     f.Close();
+                    return;
+                }
+                if (f is DataProcessingForm)
+                {
+                    foreach (Control c in f.Controls)
+                        if (c is Button && c.Text == "Zamknij")
+                            f.Close();
                     return;
                 }
                 object answer = queue.Count > 0 ? queue.Dequeue() : null;
@@ -68,6 +81,46 @@ namespace DRADALIX.Tests
             public void Dispose()
             {
                 timer.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// The stand-in of the web service (stubs/gus) on a free port of this machine, with the
+        /// program pointed at it; killed on Dispose.
+        /// </summary>
+        private sealed class GusStub : IDisposable
+        {
+            private readonly Process process;
+
+            public GusStub(string arguments)
+            {
+                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                int port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+                ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + Path.Combine(TestDb.RootDir, "stubs", "gus", "bin", "Debug", "net48", "GusStub.exe")
+                    + "\" --port " + port + " " + arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+                process = Process.Start(info);
+                process.BeginOutputReadLine();
+                while (true)
+                    try
+                    {
+                        using (new TcpClient("127.0.0.1", port))
+                            break;
+                    }
+                    catch (SocketException)
+                    {
+                        Assert.False(process.HasExited);
+                        System.Threading.Thread.Sleep(50);
+                    }
+                Properties.Settings.Default["DRADALIX_pl_gov_stat_form_UslugaWysylkiDanych"] = "http://127.0.0.1:" + port + "/uwd/uslugawysylkidanych.asmx";
+            }
+
+            public void Dispose()
+            {
+                process.Kill();
+                process.WaitForExit();
+                process.Dispose();
             }
         }
 
@@ -119,15 +172,16 @@ namespace DRADALIX.Tests
 
         /// <summary>
         /// Starts Form1 on a fresh database, with an administrator "admin" (password "tajne") and the
-        /// ODBC data already entered; the answers start with the log-in.
+        /// ODBC data and the web-service login already entered; the answers start with the log-in.
         /// </summary>
-        private static Form1 Start()
+        private static Form1 Start(SendAuthData sendAuth = null)
         {
             TestDb.Reset();
-            string file = Path.GetTempFileName();
+            string file = Path.Combine(Path.GetTempPath(), "dradalix-tests-admin.dat");
             AdministrationData data = new AdministrationData(file);
             data.AddUser("admin", "tajne", UserData.AuthorityLevel.Admin);
             data.OdbcAuth = new OdbcData("dradalix", "dradalix", "dradalix");
+            data.SendAuth = sendAuth;
             data.Save();
             Properties.Settings.Default.AdminFile = file;
             Form1 form = new Form1();
@@ -137,8 +191,23 @@ namespace DRADALIX.Tests
 
         /// <summary>
         /// Opens a new record of the kind ("birth", "marriage", "death") under the head's district
-        /// Centrum, year 2014 and the number, fills it, saves it, finds it, opens it, lists it in the
-        /// send report with the first page printed to a preview, and deletes it.
+        /// Centrum, year 2014 and the number, fills it and saves it.
+        /// </summary>
+        private static void AddAndSave(Form1 form, string kind, int number, Action<Form1> fill)
+        {
+            string Kind = Char.ToUpper(kind[0]) + kind.Substring(1);
+            Menu(form, kind + "sToolStripMenuItem");
+            Set(form, Kind + "HeadDistrict", District.GetDistrict((IDatabase)Get(form, "database"), "CENTRUM"));
+            Set(form, Kind + "HeadDocYear", 2014);
+            Set(form, Kind + "HeadDocNumber", number);
+            Click(form, kind + "AddButton");
+            fill(form);
+            Click(form, kind + "SaveButton");
+        }
+
+        /// <summary>
+        /// Adds a record (AddAndSave), finds it, opens it, lists it in the send report with the
+        /// first page printed to a preview, and deletes it.
         /// </summary>
         private static void AddSaveFindOpenReportDelete(string kind, int number, int reportIndex, Action<Form1> fill, string peselProperty)
         {
@@ -146,15 +215,8 @@ namespace DRADALIX.Tests
             using (Answers answers = new Answers("admin", "tajne"))
             using (Form1 form = Start())
             {
-                IDatabase db = (IDatabase)Get(form, "database");
-                Menu(form, kind + "sToolStripMenuItem");
-                Set(form, Kind + "HeadDistrict", District.GetDistrict(db, "CENTRUM"));
-                Set(form, Kind + "HeadDocYear", 2014);
-                Set(form, Kind + "HeadDocNumber", number);
-                Click(form, kind + "AddButton");
-                fill(form);
+                AddAndSave(form, kind, number, fill);
                 string pesel = Get(form, peselProperty).ToString();
-                Click(form, kind + "SaveButton");
                 Assert.Equal("Dane zostały zapisane.", answers.Messages[answers.Messages.Count - 1]);
 
                 Click(form, kind + "SearchButton");
@@ -257,6 +319,33 @@ namespace DRADALIX.Tests
             Set(form, "MarriageWomanNationality", Location.Country.GetCountry("276", Location.Country.CountryType.Nationality));
         }
 
+        /// <summary>
+        /// A widowed man born in 1940 and living in Dobczyn dies on 2014-03-10.
+        /// </summary>
+        private static void FillDeath(Form1 form)
+        {
+            DateTime born = new DateTime(1940, 2, 1);
+            Set(form, "DeathRegistDate", RegistDate);
+            Set(form, "DeathRegistReason", Element(form, "RegistReason", "0"));
+            Set(form, "DeathCardType", Element(form, "DeathCardType", "0"));
+            Set(form, "DeathDeathDate", new DateTime(2014, 3, 10));
+            Set(form, "DeathDeathHour", new UnknownObject<DateTime?>(new DateTime(2014, 3, 10, 8, 15, 0)));
+            Set(form, "DeathBirthDate", new UnknownObject<DateTime?>(born));
+            Set(form, "DeathGender", Element(form, "Gender", "1"));
+            Set(form, "DeathPesel", Pesel(born, "012", '5'));
+            Set(form, "DeathDeathPlace", Element(form, "DeathPlace", "1"));
+            Set(form, "DeathDeceaseAscertainer", Element(form, "DeceaseAscertainer", "2"));
+            Set(form, "DeathMaritalStatus", Element(form, "DeathMaritalStatus", "05"));
+            Set(form, "DeathEducation", Element(form, "Education", "7"));
+            Set(form, "DeathIncomeSource", Element(form, "DeathIncomeSource", "C1"));
+            Set(form, "DeathLocationInfo", LocationInfo.Create("NNN", "1434062", "682318"));
+        }
+
+        private static OdbcParameter Text(string value)
+        {
+            return new OdbcParameter(null, OdbcType.NVarChar) { Value = value };
+        }
+
         [Fact]
         public void LogInIsAcceptedAndRefused()
         {
@@ -292,24 +381,7 @@ namespace DRADALIX.Tests
         [Fact]
         public void DeathCardIsAddedSavedFoundOpenedReportedAndDeleted()
         {
-            AddSaveFindOpenReportDelete("death", 3, 2, form =>
-            {
-                DateTime born = new DateTime(1940, 2, 1);
-                Set(form, "DeathRegistDate", RegistDate);
-                Set(form, "DeathRegistReason", Element(form, "RegistReason", "0"));
-                Set(form, "DeathCardType", Element(form, "DeathCardType", "0"));
-                Set(form, "DeathDeathDate", new DateTime(2014, 3, 10));
-                Set(form, "DeathDeathHour", new UnknownObject<DateTime?>(new DateTime(2014, 3, 10, 8, 15, 0)));
-                Set(form, "DeathBirthDate", new UnknownObject<DateTime?>(born));
-                Set(form, "DeathGender", Element(form, "Gender", "1"));
-                Set(form, "DeathPesel", Pesel(born, "012", '5'));
-                Set(form, "DeathDeathPlace", Element(form, "DeathPlace", "1"));
-                Set(form, "DeathDeceaseAscertainer", Element(form, "DeceaseAscertainer", "2"));
-                Set(form, "DeathMaritalStatus", Element(form, "DeathMaritalStatus", "05"));
-                Set(form, "DeathEducation", Element(form, "Education", "7"));
-                Set(form, "DeathIncomeSource", Element(form, "DeathIncomeSource", "C1"));
-                Set(form, "DeathLocationInfo", LocationInfo.Create("NNN", "1434062", "682318"));
-            }, "DeathPesel");
+            AddSaveFindOpenReportDelete("death", 3, 2, FillDeath, "DeathPesel");
         }
 
         [Fact]
@@ -369,6 +441,82 @@ namespace DRADALIX.Tests
                 Assert.Contains("zawiera błędy", Assert.Single(answers.Messages));
                 Assert.True(((Control)Get(form, "marriageManPesel1")).Focused);
                 Assert.Equal(0, db.GetTable("SELECT nr FROM gus_m").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void UnvalidatedCardsAreVerified()
+        {
+            using (Answers answers = new Answers("admin", "tajne"))
+            using (Form1 form = Start())
+            {
+                IDatabase db = (IDatabase)Get(form, "database");
+                AddAndSave(form, "birth", 5, f => FillBirth(f, "1"));
+                AddAndSave(form, "marriage", 13, f => FillMarriage(f, new DateTime(1986, 3, 12)));
+                AddAndSave(form, "death", 3, FillDeath);
+                db.ExecuteCommand("UPDATE gus_u SET status_dok=NULL, dz=?, dzpl=?", Text("NOWA"), Text("Nowa"));
+                db.ExecuteCommand("UPDATE gus_m SET status_dok=NULL");
+                db.ExecuteCommand("UPDATE gus_z SET status_dok=NULL, idusc=?", Text("9999999"));
+                answers.Messages.Clear();
+
+                Menu(form, "verifyDocsToolStripMenuItem");
+
+                Assert.Equal("1", db.GetTable("SELECT status_dok FROM gus_u").Rows[0][0]);
+                Assert.Equal("2", db.GetTable("SELECT status_dok FROM gus_m").Rows[0][0]);
+                Assert.Equal(DBNull.Value, db.GetTable("SELECT status_dok FROM gus_z").Rows[0][0]);
+                Assert.Contains("Nowa", ((ComboBox)Get(form, "birthHeadDistrict")).Items.Cast<District>().Select(d => d.Text));
+                string nl = Environment.NewLine;
+                Assert.Contains("Razem:" + nl + "    Liczba dokumentów zweryfikowanych, gotowych do wysyłki: 1" + nl
+                    + "    Liczba dokumentów zweryfikowanych, wymagających korekty: 1" + nl
+                    + "    Liczba dokumentów niezweryfikowanych, przeznaczonych do usunięcia: 1" + nl
+                    + "    Liczba wszystkich dokumentów: 3" + nl + nl + "Liczba dodanych dzielnic: 1", answers.Messages[answers.Messages.Count - 1]);
+            }
+        }
+
+        [Fact]
+        public void CorrectCardsAreSentAndEachAnswerLogged()
+        {
+            using (GusStub stub = new GusStub("--login usc:gus"))
+            using (Answers answers = new Answers("admin", "tajne"))
+            using (Form1 form = Start(new SendAuthData("usc", "gus")))
+            {
+                IDatabase db = (IDatabase)Get(form, "database");
+                AddAndSave(form, "birth", 5, f => FillBirth(f, "1"));
+                AddAndSave(form, "marriage", 12, f => FillMarriage(f, new DateTime(1985, 3, 12)));
+                AddAndSave(form, "death", 3, FillDeath);
+                db.ExecuteCommand("UPDATE gus_z SET data_zg=NULL");
+                answers.Messages.Clear();
+
+                Menu(form, "SendStartToolStripMenuItem");
+
+                DataTable log = db.GetTable("SELECT rodz_aktu, nr, status, opis FROM gus_dradalix2_log ORDER BY id");
+                Assert.Equal(new[] { "U5 1 Zaakceptowano.", "M12 1 Zaakceptowano.", "Z3 0 Niepoprawna wartość elementu 'data_zg': ''." },
+                    log.Select().Select(r => r[0] + "" + r[1] + " " + r[2] + " " + r[3]).ToArray());
+                Assert.Equal("3", db.GetTable("SELECT status_dok FROM gus_u").Rows[0][0]);
+                Assert.Equal("4", db.GetTable("SELECT status_dok FROM gus_z").Rows[0][0]);
+                string nl = Environment.NewLine;
+                Assert.Contains("Razem:" + nl + "    Liczba dokumentów przeznaczonych do wysłania: 3" + nl + "    Liczba dokumentów wysłanych: 3" + nl
+                    + "    Liczba dokumentów zaakceptowanych: 2" + nl + "    Liczba dokumentów odrzuconych: 1", answers.Messages[answers.Messages.Count - 1]);
+            }
+        }
+
+        [Fact]
+        public void ConnectionTestIsAcceptedAndRefused()
+        {
+            using (GusStub stub = new GusStub("--login usc:gus"))
+            {
+                using (Answers answers = new Answers("admin", "tajne"))
+                using (Form1 form = Start(new SendAuthData("usc", "gus")))
+                {
+                    Menu(form, "SendCheckToolStripMenuItem");
+                    Assert.Equal(new[] { "Test połączenia zakończony sukcesem." }, answers.Messages);
+                }
+                using (Answers answers = new Answers("admin", "tajne"))
+                using (Form1 form = Start(new SendAuthData("usc", "złe")))
+                {
+                    Menu(form, "SendCheckToolStripMenuItem");
+                    Assert.Equal(new[] { "Test połączenia wstrzymany. Błąd logowania do serwisu GUS. " }, answers.Messages);
+                }
             }
         }
     }

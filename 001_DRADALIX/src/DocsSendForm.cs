@@ -187,7 +187,7 @@ namespace DRADALIX {
 			}
 			else {
 				// Komunikat o błędach
-				doc.WriteLog(this.database, 0, result.Replace("'", "''"));
+				doc.WriteLog(this.database, 0, result);
 				return false;
 			}
 		}

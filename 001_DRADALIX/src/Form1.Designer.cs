@@ -140,9 +140,9 @@ namespace DRADALIX {
             reportHeadDocTypeLabel = new System.Windows.Forms.Label();
             reportHeadDocType = new ElleNia.Components.Forms.ComboBoxWithOutWheel();
             reportHeadDocNumberLabel = new System.Windows.Forms.Label();
-            reportHeadDocNumber = new System.Windows.Forms.NumericUpDown();
+            reportHeadDocNumber = new ElleNia.Components.Forms.MyNumerUpDown();
             reportHeadDocYearLabel = new System.Windows.Forms.Label();
-            reportHeadDocYear = new System.Windows.Forms.NumericUpDown();
+            reportHeadDocYear = new ElleNia.Components.Forms.MyNumerUpDown();
             reportHeadDistrictLabel = new System.Windows.Forms.Label();
             reportHeadDistrict = new ElleNia.Components.Forms.ComboBoxWithOutWheel();
             reportDeathDGV = new System.Windows.Forms.DataGridView();

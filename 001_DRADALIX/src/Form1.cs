@@ -227,9 +227,9 @@ namespace DRADALIX
         /// These are plain NumericUpDown controls, while the record tabs use MyNumerUpDown for the
         /// same header numbers. Code that handles both must not assume they share a type.
         /// </summary>
-        private System.Windows.Forms.NumericUpDown reportHeadDocNumber;
+        private ElleNia.Components.Forms.MyNumerUpDown reportHeadDocNumber;
         private System.Windows.Forms.Label reportHeadDocYearLabel;
-        private System.Windows.Forms.NumericUpDown reportHeadDocYear;
+        private ElleNia.Components.Forms.MyNumerUpDown reportHeadDocYear;
         private System.Windows.Forms.Label reportHeadDistrictLabel;
         private ElleNia.Components.Forms.ComboBoxWithOutWheel reportHeadDistrict;
         private System.Windows.Forms.Label reportHeadDocTypeLabel;

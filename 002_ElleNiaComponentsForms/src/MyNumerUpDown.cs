@@ -21,6 +21,14 @@ namespace ElleNia.Components.Forms
 			base.OnValueChanged(e);
 		}
 
+		protected override void OnTextChanged(EventArgs e)
+		{
+			base.OnTextChanged(e);
+			// Mono's box does not always mark a changed text as a user edit, and Value then keeps
+			// the old number; marked here, Value parses the text shown.
+			this.UserEdit = true;
+		}
+
 		protected override void ValidateEditText()
 		{
 			// An empty box has nothing to parse; Value keeps what it had and the box stays empty.
