@@ -23,14 +23,15 @@ namespace DRADALIX.Tests
         /// <summary>
         /// Answers the modal windows that open while Form1 works, in order: a string is typed into
         /// an input box (OK), a DialogResult closes a message box. With no answer left a message box
-        /// gets Yes (which also closes an OK box) and an input box Cancel. A print preview is closed
-        /// and its document kept, as are the message texts. A verifying or sending window is closed
-        /// once its work has ended. The window opened last is answered first.
+        /// gets Yes (which also closes an OK box) and an input box Cancel. A print dialog is answered
+        /// OK with its document's pages taken by a preview controller, which is kept, as are the
+        /// message texts. A verifying or sending window is closed once its work has ended.
+        /// The window opened last is answered first.
         /// </summary>
         private sealed class Answers : IDisposable
         {
             public readonly List<string> Messages = new List<string>();
-            public readonly List<PrintDocument> Previews = new List<PrintDocument>();
+            public readonly List<PreviewPrintController> Printed = new List<PreviewPrintController>();
             private readonly Queue<object> queue;
             private readonly Timer timer = new Timer();
 
@@ -52,10 +53,13 @@ namespace DRADALIX.Tests
 
             private void Answer(Form f)
             {
-                if (f is PrintPreviewDialog)
+                FieldInfo owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (owner != null && owner.GetValue(f) is PrintDialog)
                 {
-                    Previews.Add(((PrintPreviewDialog)f).Document);
-                    f.Close();
+                    PreviewPrintController preview = new PreviewPrintController();
+                    ((PrintDialog)owner.GetValue(f)).Document.PrintController = preview;
+                    Printed.Add(preview);
+                    f.AcceptButton.PerformClick();
                     return;
                 }
                 if (f is DataProcessingForm)
@@ -207,7 +211,7 @@ namespace DRADALIX.Tests
 
         /// <summary>
         /// Adds a record (AddAndSave), finds it, opens it, lists it in the send report with the
-        /// first page printed to a preview, and deletes it.
+        /// report printed through the print dialog, and deletes it.
         /// </summary>
         private static void AddSaveFindOpenReportDelete(string kind, int number, int reportIndex, Action<Form1> fill, string peselProperty)
         {
@@ -233,11 +237,11 @@ namespace DRADALIX.Tests
                 DataGridView report = (DataGridView)Get(form, "report" + Kind + "DGV");
                 Assert.True(report.Visible);
                 Assert.Equal(number + "/2014/Centrum", Assert.IsType<DataRowView>(report.Rows[0].DataBoundItem)["sygn"]);
+                foreach (DataGridViewColumn column in report.Columns)
+                    if (column.Visible && column is DataGridViewTextBoxColumn && column.DataPropertyName != "opis")
+                        Assert.IsType<string>(report.Rows[0].Cells[column.Index].Value);
                 Click(form, "reportPrint");
-                PrintDocument document = Assert.Single(answers.Previews);
-                document.PrintController = new PreviewPrintController();
-                document.Print();
-                Bitmap page = (Bitmap)Assert.Single(((PreviewPrintController)document.PrintController).GetPreviewPageInfo()).Image;
+                Bitmap page = (Bitmap)Assert.Single(Assert.Single(answers.Printed).GetPreviewPageInfo()).Image;
                 bool printed = false;
                 for (int y = 0; y < page.Height && !printed; y += 2)
                     for (int x = 0; x < page.Width && !printed; x += 2)

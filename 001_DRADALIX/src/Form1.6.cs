@@ -1261,16 +1261,33 @@ namespace DRADALIX
 		}
 
 		/// <summary>
-		/// Prints the report grid shown, through a print preview, so that it can be seen and
-		/// printed from there.
+		/// Prints the report grid shown on the printer chosen in the print dialog.
 		/// </summary>
 		private void reportPrint_Click(object sender, EventArgs e)
 		{
 			PrintDocument document = new PrintDocument();
-			document.PrintPage += new PrintPageEventHandler(Document_PrintPage);
-			PrintPreviewDialog preview = new PrintPreviewDialog();
-			preview.Document = document;
-			preview.ShowDialog();
+			// Mono draws a printer's text in points, whatever the page unit and scale, so the page
+			// is laid out in points there.
+			document.PrintPage += delegate(object s, PrintPageEventArgs args)
+			{
+				args.Graphics.PageUnit = GraphicsUnit.Point;
+				PrintPageEventArgs page = new PrintPageEventArgs(args.Graphics, ToPoints(args.MarginBounds), ToPoints(args.PageBounds), args.PageSettings);
+				Document_PrintPage(s, page);
+				args.Cancel = page.Cancel;
+				args.HasMorePages = page.HasMorePages;
+			};
+			PrintDialog dialog = new PrintDialog();
+			dialog.Document = document;
+			if (dialog.ShowDialog() == DialogResult.OK)
+				document.Print();
+		}
+
+		/// <summary>
+		/// Turns hundredths of an inch into points.
+		/// </summary>
+		private static Rectangle ToPoints(Rectangle r)
+		{
+			return new Rectangle(r.X * 72 / 100, r.Y * 72 / 100, r.Width * 72 / 100, r.Height * 72 / 100);
 		}
 
 		private static void SelectRegistCountry(IDictionaryElement registReason, ComboBox country)

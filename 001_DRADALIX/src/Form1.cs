@@ -224,8 +224,8 @@ namespace DRADALIX
         private ElleNia.Components.Forms.ComboBoxWithOutWheel reportHeadDocType;
         private System.Windows.Forms.Label reportHeadDocNumberLabel;
         /// <summary>
-        /// These are plain NumericUpDown controls, while the record tabs use MyNumerUpDown for the
-        /// same header numbers. Code that handles both must not assume they share a type.
+        /// These are MyNumerUpDown controls, like the header numbers of the record tabs; an empty
+        /// box means every number or year.
         /// </summary>
         private ElleNia.Components.Forms.MyNumerUpDown reportHeadDocNumber;
         private System.Windows.Forms.Label reportHeadDocYearLabel;

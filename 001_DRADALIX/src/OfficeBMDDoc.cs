@@ -24,6 +24,7 @@ namespace DRADALIX
         public delegate string ErrorMessagesGetter(Collection<ErrorMessage> errors, Type docType);
 
         protected const string DATE_FORMAT = "yyyy-MM-dd";
+        private const string DATE_TIME_FORMAT = "yyyy-MM-dd HH:mm:ss";
         protected const string HOUR_FORMAT = "HH:mm";
 
         private const string SELECT_COMMAND = "SELECT * FROM {0} WHERE idusc=? AND dz=? AND rk=? AND nr=?";
@@ -189,7 +190,7 @@ namespace DRADALIX
             string columns = "idusc,dz,rk,nr,idmr_kiedys,idmr_kto,status_dok";
             string marks = "?,?,?,?,?,?,?";
             List<OdbcParameter> parameters = new List<OdbcParameter>(KeyParameters(Office, District, DocYear, DocNumber));
-            parameters.Add(new OdbcParameter("idmr_kiedys", OdbcType.DateTime) { Value = ModifyDate });
+            parameters.Add(Parameter(ModifyDate.ToString(DATE_TIME_FORMAT)));
             parameters.Add(Parameter(UserId));
             parameters.Add(Parameter(errors.Count > 0 ? "2" : "1"));
             foreach (KeyValuePair<string, string> value in values)
@@ -211,8 +212,8 @@ namespace DRADALIX
                 Parameter(DocType), Parameter(Office.Symbol), Parameter(District.Name),
                 new OdbcParameter("rk", OdbcType.Int) { Value = DocYear }, new OdbcParameter("nr", OdbcType.Int) { Value = DocNumber },
                 Parameter(District.Text), Parameter(RegistDate.HasValue ? RegistDate.Value.ToString(DATE_FORMAT) : null),
-                new OdbcParameter("idmr_kiedys", OdbcType.DateTime) { Value = ModifyDate }, Parameter(UserId),
-                Parameter(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")), Parameter(text), Parameter(status.ToString()));
+                Parameter(ModifyDate.ToString(DATE_TIME_FORMAT)), Parameter(UserId),
+                Parameter(DateTime.Now.ToString(DATE_TIME_FORMAT)), Parameter(text), Parameter(status.ToString()));
             List<OdbcParameter> parameters = new List<OdbcParameter>();
             parameters.Add(Parameter(status == 1 ? "3" : "4"));
             parameters.AddRange(KeyParameters(Office, District, DocYear, DocNumber));
