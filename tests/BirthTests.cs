@@ -10,12 +10,6 @@ namespace DRADALIX.Tests
         private static readonly DateTime MotherBirth = new DateTime(1988, 5, 20);
         private static readonly DateTime FatherBirth = new DateTime(1985, 11, 2);
 
-        private static PersonalInfo.Pesel Pesel(DateTime birthDate, string series, char gender)
-        {
-            string date = PersonalInfo.Pesel.GetBirthDate(birthDate);
-            return new PersonalInfo.Pesel(date, series, gender, PersonalInfo.Pesel.GetControlCode(date, series, gender));
-        }
-
         /// <summary>
         /// A card as the birth tab builds it: this office, district Centrum, a live-born boy of a married
         /// mother living in Dobczyn and a father living in Germany.
@@ -32,9 +26,9 @@ namespace DRADALIX.Tests
                 unknownInt, new UnknownObject<DateTime?>(), null, dict.GetElement("EmbryoDeath", "N"),
                 new UnknownObject<int?>(3400), new UnknownObject<int?>(54), new UnknownObject<DateTime?>(new DateTime(2012, 6, 16)),
                 new UnknownObject<DateTime?>(childBirth), childPesel, Location.Country.Local, dict.GetElement("ChildGender", "1"),
-                new UnknownObject<DateTime?>(MotherBirth), Pesel(MotherBirth, "456", '8'), LocationInfo.Create("NNN", "1434062", "682318"),
+                new UnknownObject<DateTime?>(MotherBirth), TestDb.Pesel(MotherBirth, "456", '8'), LocationInfo.Create("NNN", "1434062", "682318"),
                 dict.GetElement("BirthWomanMaritalStatus", "2"), dict.GetElement("Education", "1"), dict.GetElement("BirthIncomeSource", "A1"),
-                new UnknownObject<DateTime?>(FatherBirth), Pesel(FatherBirth, "789", '1'), LocationInfo.Create("276", DBNull.Value, DBNull.Value),
+                new UnknownObject<DateTime?>(FatherBirth), TestDb.Pesel(FatherBirth, "789", '1'), LocationInfo.Create("276", DBNull.Value, DBNull.Value),
                 dict.GetElement("BirthManMaritalStatus", "2"), dict.GetElement("Education", "3"), dict.GetElement("BirthIncomeSource", "B1"));
         }
 
@@ -45,7 +39,7 @@ namespace DRADALIX.Tests
             Dictionaries dict = new Dictionaries(db);
             OfficeBMD office = OfficeBMD.GetOffice(db, "1434031");
             District centrum = District.GetDistrict(db, "CENTRUM");
-            Birth birth = NewBirth(db, dict, 7, "1", 1, 1, ChildBirth, Pesel(ChildBirth, "123", '3'));
+            Birth birth = NewBirth(db, dict, 7, "1", 1, 1, ChildBirth, TestDb.Pesel(ChildBirth, "123", '3'));
             Assert.Empty(birth.Errors);
             Assert.Empty(birth.AcceptableErrors);
             birth.InsertOrUpdateDataInDb(db);
@@ -91,8 +85,8 @@ namespace DRADALIX.Tests
             OfficeBMD office = OfficeBMD.GetOffice(db, "1434031");
             District centrum = District.GetDistrict(db, "CENTRUM");
             DateTime secondBirth = ChildBirth.AddMinutes(12);
-            Birth first = NewBirth(db, dict, 8, "2", 1, 1, ChildBirth, Pesel(ChildBirth, "123", '3'));
-            Birth second = NewBirth(db, dict, 9, "2", 2, 2, secondBirth, Pesel(secondBirth, "124", '5'));
+            Birth first = NewBirth(db, dict, 8, "2", 1, 1, ChildBirth, TestDb.Pesel(ChildBirth, "123", '3'));
+            Birth second = NewBirth(db, dict, 9, "2", 2, 2, secondBirth, TestDb.Pesel(secondBirth, "124", '5'));
             Assert.Empty(first.Errors);
             Assert.Empty(second.Errors);
             first.InsertOrUpdateDataInDb(db);
@@ -126,10 +120,10 @@ namespace DRADALIX.Tests
         {
             Database db = TestDb.Reset();
             Dictionaries dict = new Dictionaries(db);
-            Birth orders = NewBirth(db, dict, 10, "1", 1, 2, ChildBirth, Pesel(ChildBirth, "123", '3'));
+            Birth orders = NewBirth(db, dict, 10, "1", 1, 2, ChildBirth, TestDb.Pesel(ChildBirth, "123", '3'));
             Assert.Equal("liveBirthOrder", Assert.Single(orders.Errors).FieldName);
 
-            Birth pesel = NewBirth(db, dict, 11, "1", 1, 1, ChildBirth, Pesel(ChildBirth.AddDays(1), "123", '3'));
+            Birth pesel = NewBirth(db, dict, 11, "1", 1, 1, ChildBirth, TestDb.Pesel(ChildBirth.AddDays(1), "123", '3'));
             Assert.Equal("childPesel", Assert.Single(pesel.Errors).FieldName);
             pesel.InsertOrUpdateDataInDb(db);
             Assert.Equal("Niepoprawny", Assert.Single(new BirthTable(OfficeBMD.GetOffice(db, "1434031"), null, null, 11, null).GetTable(db).Select())["status_dok"]);

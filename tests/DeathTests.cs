@@ -13,7 +13,6 @@ namespace DRADALIX.Tests
         /// </summary>
         private static Death ChildCard(Database db, Dictionaries dict, DateTime birthDate, DateTime deathDate, string gender, string maritalStatus)
         {
-            string peselDate = PersonalInfo.Pesel.GetBirthDate(birthDate);
             char genderDigit = gender == "1" ? '5' : '4';
             OfficeBMD office = OfficeBMD.GetOffice(db, "1434031");
             return new Death(dict, office, District.GetDistrict(db, "CENTRUM"), 2014, 5, "DRADALIX 2", 1, "admin",
@@ -21,7 +20,7 @@ namespace DRADALIX.Tests
                 dict.GetElement("DeathCardType", "1"), deathDate, new UnknownObject<DateTime?>(deathDate.AddHours(14.5)),
                 new UnknownObject<DateTime?>(birthDate), new UnknownObject<DateTime?>(birthDate.AddHours(6)),
                 dict.GetElement("Gender", gender),
-                new PersonalInfo.Pesel(peselDate, "012", genderDigit, PersonalInfo.Pesel.GetControlCode(peselDate, "012", genderDigit)),
+                TestDb.Pesel(birthDate, "012", genderDigit),
                 dict.GetElement("DeathCause", "NNNNN"), string.Empty, string.Empty, string.Empty,
                 dict.GetElement("DeathPlace", "1"), dict.GetElement("DeceaseAscertainer", "2"),
                 dict.GetElement("DeathPlurality", "1"), new UnknownObject<int?>(1), new UnknownObject<int?>(3200),

@@ -168,12 +168,6 @@ namespace DRADALIX.Tests
             return ((Dictionaries)Get(form, "dictionaries")).GetElement(dictionary, code);
         }
 
-        private static PersonalInfo.Pesel Pesel(DateTime birthDate, string series, char gender)
-        {
-            string date = PersonalInfo.Pesel.GetBirthDate(birthDate);
-            return new PersonalInfo.Pesel(date, series, gender, PersonalInfo.Pesel.GetControlCode(date, series, gender));
-        }
-
         /// <summary>
         /// Starts Form1 on a fresh database, with an administrator "admin" (password "tajne") and the
         /// ODBC data and the web-service login already entered; the answers start with the log-in.
@@ -278,16 +272,16 @@ namespace DRADALIX.Tests
             Set(form, "BirthMarriageDate", new UnknownObject<DateTime?>(new DateTime(2012, 6, 16)));
             Set(form, "BirthChildBirthDate", new UnknownObject<DateTime?>(new DateTime(2014, 3, 10, 14, 30, 0)));
             Set(form, "BirthChildGender", Element(form, "ChildGender", "1"));
-            Set(form, "BirthChildPesel", Pesel(new DateTime(2014, 3, 10), "123", '3'));
+            Set(form, "BirthChildPesel", TestDb.Pesel(new DateTime(2014, 3, 10), "123", '3'));
             Set(form, "BirthChildNationality", Location.Country.Local);
             Set(form, "BirthMotherBirthDate", new UnknownObject<DateTime?>(new DateTime(1988, 5, 20)));
-            Set(form, "BirthMotherPesel", Pesel(new DateTime(1988, 5, 20), "456", '8'));
+            Set(form, "BirthMotherPesel", TestDb.Pesel(new DateTime(1988, 5, 20), "456", '8'));
             Set(form, "BirthMotherLocationInfo", LocationInfo.Create("NNN", "1434062", "682318"));
             Set(form, "BirthMotherMaritalStatus", Element(form, "BirthWomanMaritalStatus", "2"));
             Set(form, "BirthMotherEducation", Element(form, "Education", "1"));
             Set(form, "BirthMotherIncomeSource", Element(form, "BirthIncomeSource", "A1"));
             Set(form, "BirthFatherBirthDate", new UnknownObject<DateTime?>(new DateTime(1985, 11, 2)));
-            Set(form, "BirthFatherPesel", Pesel(new DateTime(1985, 11, 2), "789", '1'));
+            Set(form, "BirthFatherPesel", TestDb.Pesel(new DateTime(1985, 11, 2), "789", '1'));
             Set(form, "BirthFatherLocationInfo", new LocationInfo("276"));
             Set(form, "BirthFatherMaritalStatus", Element(form, "BirthManMaritalStatus", "2"));
             Set(form, "BirthFatherEducation", Element(form, "Education", "3"));
@@ -307,8 +301,8 @@ namespace DRADALIX.Tests
             Set(form, "MarriageFaith", Element(form, "Faith", "001"));
             Set(form, "MarriageManBirthDate", new UnknownObject<DateTime?>(new DateTime(1985, 3, 12)));
             Set(form, "MarriageWomanBirthDate", new UnknownObject<DateTime?>(new DateTime(1987, 11, 2)));
-            Set(form, "MarriageManPesel", Pesel(manPeselDate, "123", '5'));
-            Set(form, "MarriageWomanPesel", Pesel(new DateTime(1987, 11, 2), "456", '4'));
+            Set(form, "MarriageManPesel", TestDb.Pesel(manPeselDate, "123", '5'));
+            Set(form, "MarriageWomanPesel", TestDb.Pesel(new DateTime(1987, 11, 2), "456", '4'));
             Set(form, "MarriageManMaritalStatus", Element(form, "MarriageManMaritalStatus", "1"));
             Set(form, "MarriageWomanMaritalStatus", Element(form, "MarriageWomanMaritalStatus", "3"));
             Set(form, "MarriageWomanLastMarriageEndYear", new UnknownObject<int?>(2010));
@@ -336,7 +330,7 @@ namespace DRADALIX.Tests
             Set(form, "DeathDeathHour", new UnknownObject<DateTime?>(new DateTime(2014, 3, 10, 8, 15, 0)));
             Set(form, "DeathBirthDate", new UnknownObject<DateTime?>(born));
             Set(form, "DeathGender", Element(form, "Gender", "1"));
-            Set(form, "DeathPesel", Pesel(born, "012", '5'));
+            Set(form, "DeathPesel", TestDb.Pesel(born, "012", '5'));
             Set(form, "DeathDeathPlace", Element(form, "DeathPlace", "1"));
             Set(form, "DeathDeceaseAscertainer", Element(form, "DeceaseAscertainer", "2"));
             Set(form, "DeathMaritalStatus", Element(form, "DeathMaritalStatus", "05"));
@@ -415,7 +409,7 @@ namespace DRADALIX.Tests
                 second.BirthDocLength = new UnknownObject<int?>(52);
                 second.BirthDocBirthDate = new UnknownObject<DateTime?>(new DateTime(2014, 3, 10, 14, 45, 0));
                 second.BirthDocGender = Element(form, "ChildGender", "2");
-                second.BirthDocPesel = Pesel(new DateTime(2014, 3, 10), "124", '2');
+                second.BirthDocPesel = TestDb.Pesel(new DateTime(2014, 3, 10), "124", '2');
                 Click(form, "birthSaveButton");
                 Assert.Equal("Dane zostały zapisane.", answers.Messages[answers.Messages.Count - 1]);
 

@@ -7,11 +7,6 @@ namespace DRADALIX.Tests
 {
     public class MarriageTests
     {
-        private static PersonalInfo.Pesel Pesel(string birthDate, string series, char gender)
-        {
-            return new PersonalInfo.Pesel(birthDate, series, gender, PersonalInfo.Pesel.GetControlCode(birthDate, series, gender));
-        }
-
         /// <summary>
         /// A current registration: a bachelor from Ząbki and a divorced German woman, married 2014-06-14.
         /// </summary>
@@ -23,7 +18,7 @@ namespace DRADALIX.Tests
                 "DRADALIX 2", 1, "jan", new DateTime(2014, 6, 20), DateTime.Now,
                 dict.GetElement("RegistReason", "0"), Location.Country.Local,
                 marriageDate, dict.GetElement("Faith", "001"),
-                manPesel ?? Pesel("850312", "123", '5'), Pesel(PersonalInfo.Pesel.GetBirthDate(womanBorn), "456", '4'),
+                manPesel ?? TestDb.Pesel(new DateTime(1985, 3, 12), "123", '5'), TestDb.Pesel(womanBorn, "456", '4'),
                 new UnknownObject<DateTime?>(new DateTime(1985, 3, 12)), new UnknownObject<DateTime?>(womanBorn),
                 dict.GetElement("MarriageManMaritalStatus", "1"), dict.GetElement("MarriageWomanMaritalStatus", "3"),
                 new UnknownObject<int?>(0), new UnknownObject<int?>(2010),
@@ -84,7 +79,7 @@ namespace DRADALIX.Tests
             Dictionaries dict = new Dictionaries(db);
 
             // PESEL of 1985-03-13 for a man born 1985-03-12.
-            Marriage wrongPesel = Card(db, dict, 1, new DateTime(2014, 6, 14), Pesel("850313", "123", '5'));
+            Marriage wrongPesel = Card(db, dict, 1, new DateTime(2014, 6, 14), TestDb.Pesel(new DateTime(1985, 3, 13), "123", '5'));
             Assert.Equal(new[] { "manPesel" }, wrongPesel.Errors.Select(e => e.FieldName));
 
             // Married after the registration date (2014-06-20).

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Reflection;
 using Xunit;
@@ -35,6 +36,15 @@ namespace DRADALIX.Tests
             Location.Database = db;
             typeof(District).GetField("districts", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             return db;
+        }
+
+        /// <summary>
+        /// A PESEL with the right control digit for the birth date, series and gender digit.
+        /// </summary>
+        public static PersonalInfo.Pesel Pesel(DateTime birthDate, string series, char gender)
+        {
+            string date = PersonalInfo.Pesel.GetBirthDate(birthDate);
+            return new PersonalInfo.Pesel(date, series, gender, PersonalInfo.Pesel.GetControlCode(date, series, gender));
         }
     }
 }

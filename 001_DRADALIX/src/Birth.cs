@@ -120,11 +120,6 @@ namespace DRADALIX
             return value == null || value.IsNull;
         }
 
-        private static bool HasCode(IDictionaryElement element, string code)
-        {
-            return element != null && element.Code.Equals(code);
-        }
-
         /// <summary>
         /// Liczba wymagana w zakresie pola formularza; zwraca znaną wartość z zakresu albo null.
         /// </summary>
@@ -294,11 +289,6 @@ namespace DRADALIX
         #endregion
 
         #region Database
-
-        private static string Code(IDictionaryElement element)
-        {
-            return element == null ? null : element.Code;
-        }
 
         protected override IList<KeyValuePair<string, string>> GetFieldValues()
         {

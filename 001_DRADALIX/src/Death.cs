@@ -114,11 +114,6 @@ namespace DRADALIX
 
         #region Validation
 
-        private static bool HasCode(IDictionaryElement element, string code)
-        {
-            return element != null && element.Code.Equals(code);
-        }
-
         /// <summary>
         /// Sprawdza kartę regułami formularza (Form1.5.cs, Form1.7.cs) na zapisanych wartościach.
         /// </summary>
@@ -325,7 +320,7 @@ namespace DRADALIX
         protected override IList<KeyValuePair<string, string>> GetFieldValues()
         {
             List<KeyValuePair<string, string>> values = new List<KeyValuePair<string, string>>();
-            Add(values, "przycz_zgl", RegistReason == null ? null : RegistReason.Code);
+            Add(values, "przycz_zgl", Code(RegistReason));
             Add(values, "kraj_rej", RegistCountry == null ? null : RegistCountry.Symbol);
             Add(values, "rodz_karty", Code(deathInfo.CardType));
             Add(values, "data_zg", deathInfo.DeathDate.HasValue ? deathInfo.DeathDate.Value.ToString(DATE_FORMAT) : null);
@@ -365,11 +360,6 @@ namespace DRADALIX
         private static void Add(List<KeyValuePair<string, string>> values, string column, string value)
         {
             values.Add(new KeyValuePair<string, string>(column, value));
-        }
-
-        private static string Code(IDictionaryElement element)
-        {
-            return element == null ? null : element.Code;
         }
 
         /// <summary>

@@ -83,12 +83,12 @@ namespace DRADALIX
 
         private void Validate()
         {
-            bool currentReason = RegistReason != null && RegistReason.Code.Equals("0");
+            bool currentReason = HasCode(RegistReason, "0");
             if (RegistReason == null)
                 AddError("registReason", REQUIRED);
             if (RegistCountry == null)
                 AddError("registCountry", REQUIRED);
-            else if (RegistReason != null && RegistReason.Code.Equals("1") && RegistCountry.Equals(Location.Country.Local))
+            else if (HasCode(RegistReason, "1") && RegistCountry.Equals(Location.Country.Local))
                 AddError("registCountry", "Dla transkrypcji aktu sporządzonego za granicą kraj zdarzenia nie może być Polską.");
             else if (currentReason && !RegistCountry.Equals(Location.Country.Local))
                 AddError("registCountry", "Dla zgłoszenia bieżącego kraj zdarzenia musi być Polską.");
@@ -157,7 +157,7 @@ namespace DRADALIX
             else if (currentReason && status.Code.Equals("N"))
                 AddError(prefix + "MaritalStatus", UNKNOWN_NOT_ALLOWED);
             // Kod 1: kawaler/panna; N: nieustalony; pozostałe: wdowiec/wdowa, rozwiedziony/rozwiedziona.
-            bool single = status != null && status.Code.Equals("1");
+            bool single = HasCode(status, "1");
             bool wasMarried = status != null && !single && !status.Code.Equals("N");
 
             // Rok ustania poprzedniego małżeństwa: 0 oznacza brak poprzedniego małżeństwa.
@@ -204,10 +204,10 @@ namespace DRADALIX
         protected override IList<KeyValuePair<string, string>> GetFieldValues()
         {
             List<KeyValuePair<string, string>> values = new List<KeyValuePair<string, string>>();
-            values.Add(new KeyValuePair<string, string>("przycz_zgl", RegistReason == null ? null : RegistReason.Code));
+            values.Add(new KeyValuePair<string, string>("przycz_zgl", Code(RegistReason)));
             values.Add(new KeyValuePair<string, string>("kraj_rej", RegistCountry == null ? null : RegistCountry.Symbol));
             values.Add(new KeyValuePair<string, string>("data_sl", MarriageInfo.MarriageDate.HasValue ? MarriageInfo.MarriageDate.Value.ToString(DATE_FORMAT) : null));
-            values.Add(new KeyValuePair<string, string>("wyzn", MarriageInfo.Faith == null ? null : MarriageInfo.Faith.Code));
+            values.Add(new KeyValuePair<string, string>("wyzn", Code(MarriageInfo.Faith)));
             AddPersonValues(values, "m", ManInfo, MarriageInfo.ManLastMarriageEndYear, MarriageInfo.ManWhichMarriage);
             AddPersonValues(values, "k", WomanInfo, MarriageInfo.WomanLastMarriageEndYear, MarriageInfo.WomanWhichMarriage);
             return values;
@@ -218,11 +218,11 @@ namespace DRADALIX
         {
             values.Add(new KeyValuePair<string, string>("pesel_" + suffix, person.PersonPesel == null ? null : person.PersonPesel.ToString()));
             values.Add(new KeyValuePair<string, string>("data_ur_" + suffix, UnknownObject<DateTime?>.GetDbValue(person.BirthDate, DATE_FORMAT)));
-            values.Add(new KeyValuePair<string, string>("stan_" + suffix, person.MaritalStatus == null ? null : person.MaritalStatus.Code));
+            values.Add(new KeyValuePair<string, string>("stan_" + suffix, Code(person.MaritalStatus)));
             values.Add(new KeyValuePair<string, string>("rok_ust_" + suffix, UnknownObject<int?>.GetDbValue(lastMarriageEndYear, 4)));
             values.Add(new KeyValuePair<string, string>("ktore_" + suffix, UnknownObject<int?>.GetDbValue(whichMarriage, 2)));
-            values.Add(new KeyValuePair<string, string>("wyksz_" + suffix, person.Education == null ? null : person.Education.Code));
-            values.Add(new KeyValuePair<string, string>("zrodlo_" + suffix, person.IncomeSource == null ? null : person.IncomeSource.Code));
+            values.Add(new KeyValuePair<string, string>("wyksz_" + suffix, Code(person.Education)));
+            values.Add(new KeyValuePair<string, string>("zrodlo_" + suffix, Code(person.IncomeSource)));
             values.Add(new KeyValuePair<string, string>("kraj_" + suffix, LocationInfo.GetForeignCountryDbValue(person.LocationInfo)));
             values.Add(new KeyValuePair<string, string>("gmina_" + suffix, LocationInfo.GetLocationDbValue(person.LocationInfo)));
             values.Add(new KeyValuePair<string, string>("msc_" + suffix, LocationInfo.GetLocalityDbValue(person.LocationInfo)));

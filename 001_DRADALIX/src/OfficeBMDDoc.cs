@@ -157,9 +157,17 @@ namespace DRADALIX
             acceptableErrors.Add(new ErrorMessage(fieldName, message));
         }
 
-        protected void AddCorrection(string fieldName, string message)
+        protected static bool HasCode(IDictionaryElement element, string code)
         {
-            corrections.Add(new ErrorMessage(fieldName, message));
+            return element != null && element.Code.Equals(code);
+        }
+
+        /// <summary>
+        /// Kod pozycji słownika tak, jak zapisuje go baza; null dla braku pozycji.
+        /// </summary>
+        protected static string Code(IDictionaryElement element)
+        {
+            return element == null ? null : element.Code;
         }
 
         /// <summary>
@@ -189,7 +197,7 @@ namespace DRADALIX
             values.AddRange(GetFieldValues());
             string columns = "idusc,dz,rk,nr,idmr_kiedys,idmr_kto,status_dok";
             string marks = "?,?,?,?,?,?,?";
-            List<OdbcParameter> parameters = new List<OdbcParameter>(KeyParameters(Office, District, DocYear, DocNumber));
+            List<OdbcParameter> parameters = new List<OdbcParameter>(KeyParameters(Office.Symbol, District.Name, DocYear, DocNumber));
             parameters.Add(Parameter(ModifyDate.ToString(DATE_TIME_FORMAT)));
             parameters.Add(Parameter(UserId));
             parameters.Add(Parameter(errors.Count > 0 ? "2" : "1"));
@@ -199,7 +207,7 @@ namespace DRADALIX
                 marks += ",?";
                 parameters.Add(Parameter(value.Value));
             }
-            db.ExecuteCommand(string.Format(DELETE_COMMAND, TableName), KeyParameters(Office, District, DocYear, DocNumber));
+            db.ExecuteCommand(string.Format(DELETE_COMMAND, TableName), KeyParameters(Office.Symbol, District.Name, DocYear, DocNumber));
             db.ExecuteCommand("INSERT INTO " + TableName + " (" + columns + ") VALUES (" + marks + ")", parameters.ToArray());
         }
 
@@ -208,15 +216,17 @@ namespace DRADALIX
         /// </summary>
         public void WriteLog(IDatabase db, int status, string text)
         {
-            db.ExecuteCommand(LOG_COMMAND,
-                Parameter(DocType), Parameter(Office.Symbol), Parameter(District.Name),
-                new OdbcParameter("rk", OdbcType.Int) { Value = DocYear }, new OdbcParameter("nr", OdbcType.Int) { Value = DocNumber },
+            List<OdbcParameter> parameters = new List<OdbcParameter>();
+            parameters.Add(Parameter(DocType));
+            parameters.AddRange(KeyParameters(Office.Symbol, District.Name, DocYear, DocNumber));
+            parameters.AddRange(new OdbcParameter[] {
                 Parameter(District.Text), Parameter(RegistDate.HasValue ? RegistDate.Value.ToString(DATE_FORMAT) : null),
                 Parameter(ModifyDate.ToString(DATE_TIME_FORMAT)), Parameter(UserId),
-                Parameter(DateTime.Now.ToString(DATE_TIME_FORMAT)), Parameter(text), Parameter(status.ToString()));
-            List<OdbcParameter> parameters = new List<OdbcParameter>();
+                Parameter(DateTime.Now.ToString(DATE_TIME_FORMAT)), Parameter(text), Parameter(status.ToString()) });
+            db.ExecuteCommand(LOG_COMMAND, parameters.ToArray());
+            parameters.Clear();
             parameters.Add(Parameter(status == 1 ? "3" : "4"));
-            parameters.AddRange(KeyParameters(Office, District, DocYear, DocNumber));
+            parameters.AddRange(KeyParameters(Office.Symbol, District.Name, DocYear, DocNumber));
             db.ExecuteCommand(string.Format(STATUS_COMMAND, TableName), parameters.ToArray());
         }
 
@@ -233,8 +243,7 @@ namespace DRADALIX
         /// </summary>
         protected static int DeleteDataFromDb(IDatabase db, string tableName, object office, object district, object docYear, object docNumber)
         {
-            return db.ExecuteCommand(string.Format(DELETE_COMMAND, tableName), Parameter(Convert.ToString(office)), Parameter(Convert.ToString(district)),
-                new OdbcParameter("rk", OdbcType.Int) { Value = Convert.ToInt32(docYear) }, new OdbcParameter("nr", OdbcType.Int) { Value = Convert.ToInt32(docNumber) });
+            return db.ExecuteCommand(string.Format(DELETE_COMMAND, tableName), KeyParameters(office, district, docYear, docNumber));
         }
 
         /// <summary>
@@ -243,7 +252,7 @@ namespace DRADALIX
         /// <exception cref="RowNotInTableException">Karty nie ma w bazie.</exception>
         protected static DataRow SelectRow(IDatabase db, string tableName, OfficeBMD office, District district, int docYear, int docNumber)
         {
-            DataTable table = db.GetTable(string.Format(SELECT_COMMAND, tableName), KeyParameters(office, district, docYear, docNumber));
+            DataTable table = db.GetTable(string.Format(SELECT_COMMAND, tableName), KeyParameters(office.Symbol, district.Name, docYear, docNumber));
             if (table.Rows.Count == 0)
                 throw new RowNotInTableException();
             return table.Rows[0];
@@ -316,11 +325,14 @@ namespace DRADALIX
             return true;
         }
 
-        protected static OdbcParameter[] KeyParameters(OfficeBMD office, District district, int docYear, int docNumber)
+        /// <summary>
+        /// Parametry klucza karty: idusc, dz, rk, nr.
+        /// </summary>
+        private static OdbcParameter[] KeyParameters(object office, object district, object docYear, object docNumber)
         {
             return new OdbcParameter[] {
-                Parameter(office.Symbol), Parameter(district.Name),
-                new OdbcParameter("rk", OdbcType.Int) { Value = docYear }, new OdbcParameter("nr", OdbcType.Int) { Value = docNumber } };
+                Parameter(Convert.ToString(office)), Parameter(Convert.ToString(district)),
+                new OdbcParameter("rk", OdbcType.Int) { Value = Convert.ToInt32(docYear) }, new OdbcParameter("nr", OdbcType.Int) { Value = Convert.ToInt32(docNumber) } };
         }
 
         protected static OdbcParameter Parameter(string value)
