@@ -402,16 +402,15 @@ namespace DRADALIX.Tests
                 second.BirthDocYear = 2014;
                 second.BirthDocNumber = 21;
                 second.BirthDocRegistDate = RegistDate;
-                second.BirthDocLiveliness = Element(form, "Liveliness", "1");
+                second.LivelinessComboBox.SelectedItem = Element(form, "Liveliness", "1");
                 second.BirthDocBirthPlace = Element(form, "BirthPlace", "1");
-                second.BirthDocEmbryoDeath = Element(form, "EmbryoDeath", "N");
                 second.BirthDocWeight = new UnknownObject<int?>(3100);
                 second.BirthDocLength = new UnknownObject<int?>(52);
                 second.BirthDocBirthDate = new UnknownObject<DateTime?>(new DateTime(2014, 3, 10, 14, 45, 0));
                 second.BirthDocGender = Element(form, "ChildGender", "2");
                 second.BirthDocPesel = TestDb.Pesel(new DateTime(2014, 3, 10), "124", '2');
                 Click(form, "birthSaveButton");
-                Assert.Equal("Dane zostały zapisane.", answers.Messages[answers.Messages.Count - 1]);
+                Assert.Equal("Dane zostały zapisane.", Assert.Single(answers.Messages));
 
                 DataTable cards = db.GetTable("SELECT nr FROM gus_u ORDER BY nr");
                 Assert.Equal(new object[] { 20, 21 }, new object[] { Convert.ToInt32(cards.Rows[0][0]), Convert.ToInt32(cards.Rows[1][0]) });

@@ -678,6 +678,9 @@ namespace DRADALIX {
 
         private void LivelinessComboBox_SelectedIndexChanged(object sender, EventArgs e) {
             SetPluralControlsBirthOrder();
+            foreach (PluralBirthControl c in pluralBirthControls)
+                if (c.LivelinessComboBox == sender)
+                    SetEmbryoDeath(c.BirthDocLiveliness, (ComboBox)c.GetControl("embryoDeath"));
         }
 
         #endregion
