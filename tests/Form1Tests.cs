@@ -205,9 +205,10 @@ namespace DRADALIX.Tests
 
         /// <summary>
         /// Adds a record (AddAndSave), finds it, opens it, lists it in the send report with the
-        /// report printed through the print dialog, and deletes it.
+        /// report printed through the print dialog, and deletes it. The person's Polish residence
+        /// (controls named person + "Country", person + "Voivodship") reopens as Polska, editable.
         /// </summary>
-        private static void AddSaveFindOpenReportDelete(string kind, int number, int reportIndex, Action<Form1> fill, string peselProperty)
+        private static void AddSaveFindOpenReportDelete(string kind, int number, int reportIndex, Action<Form1> fill, string peselProperty, string person)
         {
             string Kind = Char.ToUpper(kind[0]) + kind.Substring(1);
             using (Answers answers = new Answers("admin", "tajne"))
@@ -221,6 +222,8 @@ namespace DRADALIX.Tests
                 Assert.Equal(1, ((DataGridView)Get(form, kind + "DGV")).Rows.Count);
                 ClickCell(form, kind + "DGV", kind + "EditCol");
                 Assert.Equal(pesel, Get(form, peselProperty).ToString());
+                Assert.Equal(Location.Country.Local, ((ComboBox)Get(form, person + "Country")).SelectedItem);
+                Assert.True(((ComboBox)Get(form, person + "Voivodship")).Enabled);
 
                 Menu(form, "sendReportToolStripMenuItem");
                 Set(form, "ReportHeadDocYear", 2014);
@@ -367,19 +370,19 @@ namespace DRADALIX.Tests
         [Fact]
         public void BirthCardIsAddedSavedFoundOpenedReportedAndDeleted()
         {
-            AddSaveFindOpenReportDelete("birth", 5, 0, form => FillBirth(form, "1"), "BirthChildPesel");
+            AddSaveFindOpenReportDelete("birth", 5, 0, form => FillBirth(form, "1"), "BirthChildPesel", "birthMother");
         }
 
         [Fact]
         public void MarriageCardIsAddedSavedFoundOpenedReportedAndDeleted()
         {
-            AddSaveFindOpenReportDelete("marriage", 12, 1, form => FillMarriage(form, new DateTime(1985, 3, 12)), "MarriageManPesel");
+            AddSaveFindOpenReportDelete("marriage", 12, 1, form => FillMarriage(form, new DateTime(1985, 3, 12)), "MarriageManPesel", "marriageMan");
         }
 
         [Fact]
         public void DeathCardIsAddedSavedFoundOpenedReportedAndDeleted()
         {
-            AddSaveFindOpenReportDelete("death", 3, 2, FillDeath, "DeathPesel");
+            AddSaveFindOpenReportDelete("death", 3, 2, FillDeath, "DeathPesel", "death");
         }
 
         [Fact]

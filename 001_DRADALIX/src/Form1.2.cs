@@ -784,11 +784,12 @@ namespace DRADALIX
             }
             set
             {
-                // An Unknown country is first shown as Local. The assignment on the next line then
-                // runs for every value and decides the final selection.
+                // An Unknown country (a Polish address) is shown as Local; any other value is
+                // selected as it is.
                 if (value != null && value.Equals(DRADALIX.Location.Country.Unknown))
                     birthMotherCountry.SelectedItem = DRADALIX.Location.Country.Local;
-                birthMotherCountry.SelectedItem = value;
+                else
+                    birthMotherCountry.SelectedItem = value;
             }
         }
         private Location.Country BirthFatherCountry
@@ -799,10 +800,11 @@ namespace DRADALIX
             }
             set
             {
-                // Same two-step selection as for the mother's country.
+                // Same selection as for the mother's country.
                 if (value != null && value.Equals(DRADALIX.Location.Country.Unknown))
                     birthFatherCountry.SelectedItem = DRADALIX.Location.Country.Local;
-                birthFatherCountry.SelectedItem = value;
+                else
+                    birthFatherCountry.SelectedItem = value;
             }
         }
         private Location.Voivodship BirthMotherVoivodship

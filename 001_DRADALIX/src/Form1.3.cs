@@ -588,7 +588,8 @@ namespace DRADALIX
             {
                 if (value != null && value.Equals(DRADALIX.Location.Country.Unknown)) // dla pustych miejsc urodzenia na wydruku ma być Polska
                     this.marriageManCountry.SelectedItem = DRADALIX.Location.Country.Local;
-                this.marriageManCountry.SelectedItem = value;
+                else
+                    this.marriageManCountry.SelectedItem = value;
             }
         }
 
@@ -606,7 +607,8 @@ namespace DRADALIX
             {
                 if (value != null && value.Equals(DRADALIX.Location.Country.Unknown)) // dla pustych miejsc urodzenia na wydruku ma być Polska
                     this.marriageWomanCountry.SelectedItem = DRADALIX.Location.Country.Local;
-                this.marriageWomanCountry.SelectedItem = value;
+                else
+                    this.marriageWomanCountry.SelectedItem = value;
             }
         }
 

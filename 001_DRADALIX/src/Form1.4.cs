@@ -185,11 +185,12 @@ namespace DRADALIX
             }
             set
             {
-                // For Country.Unknown the selection passes through Country.Local before the value
-                // itself is assigned.
+                // Country.Unknown (a Polish address) is shown as Country.Local; any other value is
+                // selected as it is.
                 if (value != null && value.Equals(DRADALIX.Location.Country.Unknown))
                     deathCountry.SelectedItem = DRADALIX.Location.Country.Local;
-                deathCountry.SelectedItem = value;
+                else
+                    deathCountry.SelectedItem = value;
             }
         }
 
