@@ -25,8 +25,8 @@ namespace DRADALIX.Tests
         /// an input box (OK), a DialogResult closes a message box. With no answer left a message box
         /// gets Yes (which also closes an OK box) and an input box Cancel. A print dialog is answered
         /// OK with its document's pages taken by a preview controller, which is kept, as are the
-        /// message texts. A verifying or sending window is closed once its work has ended.
-        /// The window opened last is answered first.
+        /// message texts. A verifying or sending window is closed once its work has ended; any other
+        /// window is handed to an Action&lt;Form&gt; answer. The window opened last is answered first.
         /// </summary>
         private sealed class Answers : IDisposable
         {
@@ -70,6 +70,11 @@ namespace DRADALIX.Tests
                     return;
                 }
                 object answer = queue.Count > 0 ? queue.Dequeue() : null;
+                if (answer is Action<Form>)
+                {
+                    ((Action<Form>)answer)(f);
+                    return;
+                }
                 if (f.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
@@ -170,15 +175,16 @@ namespace DRADALIX.Tests
 
         /// <summary>
         /// Starts Form1 on a fresh database, with an administrator "admin" (password "tajne") and the
-        /// ODBC data and the web-service login already entered; the answers start with the log-in.
+        /// ODBC data (data source dsn) and the web-service login already entered; the answers start
+        /// with the log-in.
         /// </summary>
-        private static Form1 Start(SendAuthData sendAuth = null)
+        private static Form1 Start(SendAuthData sendAuth = null, string dsn = "dradalix")
         {
             TestDb.Reset();
             string file = Path.Combine(Path.GetTempPath(), "dradalix-tests-admin.dat");
             AdministrationData data = new AdministrationData(file);
             data.AddUser("admin", "tajne", UserData.AuthorityLevel.Admin);
-            data.OdbcAuth = new OdbcData("dradalix", "dradalix", "dradalix");
+            data.OdbcAuth = new OdbcData(dsn, "dradalix", "dradalix");
             data.SendAuth = sendAuth;
             data.Save();
             Properties.Settings.Default.AdminFile = file;
@@ -364,6 +370,37 @@ namespace DRADALIX.Tests
             {
                 Assert.False(form.Visible);
                 Assert.Equal(new[] { "Niepoprawny login lub hasło. Program zostanie zamknięty." }, answers.Messages);
+            }
+        }
+
+        [Fact]
+        public void WrongOdbcDataAreCorrectedInTheAdministrationWindowAtAnAdministratorsStart()
+        {
+            List<string> tabs = new List<string>();
+            Action<Form> administration = f =>
+            {
+                TabControl tabControl = (TabControl)f.Controls.Find("tabControl1", true)[0];
+                foreach (TabPage page in tabControl.TabPages)
+                    tabs.Add(page.Text);
+                tabControl.SelectedIndex = tabs.IndexOf("Uwierzytelnianie bazy danych");
+                // Posted, so that the answers go on while the save shows its message.
+                f.BeginInvoke(new MethodInvoker(delegate
+                {
+                    ((Button)f.Controls.Find("odbcOpenChangePanelButton", true)[0]).PerformClick();
+                    foreach (string box in new[] { "odbcNameTextBox", "odbcLoginTextBox", "odbcPasswordTextBox", "odbcConfirmPasswordTextBox" })
+                        f.Controls.Find(box, true)[0].Text = "dradalix";
+                    ((Button)f.Controls.Find("odbcChangeButton", true)[0]).PerformClick();
+                    f.Close();
+                }));
+            };
+            using (Answers answers = new Answers("admin", "tajne", administration))
+            using (Form1 form = Start(null, "brak"))
+            {
+                Assert.NotEmpty(tabs);
+                Assert.DoesNotContain("Dzielnice", tabs);
+                Assert.True(form.Visible);
+                Assert.Equal("1434031", ((OfficeBMD)Get(form, "officeBMD")).Symbol);
+                Assert.Equal(new[] { "Dane zostały zapisane." }, answers.Messages);
             }
         }
 

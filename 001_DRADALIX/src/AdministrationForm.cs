@@ -116,9 +116,15 @@ namespace DRADALIX
 			{
 				this.InitSendAuthenticationPanel();
 				this.InitOdbcAuthenticationPanel();
-				// Before the first connection (no ODBC data yet) there is no database to list.
+				// Before the first connection (no ODBC data yet) there is no database, so the
+				// districts are hidden as for a plain user.
 				if (this.db != null)
 					this.RefreshDistricts();
+				else
+				{
+					this.dzielniceToolStripMenuItem.Visible = false;
+					this.tabControl1.TabPages.Remove(this.tabPage4);
+				}
 			}
 			else
 			{

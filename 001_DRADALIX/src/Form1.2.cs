@@ -1268,8 +1268,11 @@ namespace DRADALIX
             }
             this.loggedUser = login;
 
-            // Bez danych połączenia ODBC administrator wprowadza je w oknie administracji.
-            if (this.adminData.OdbcAuth == null && this.adminData.GetUserAuthLevel(login) == UserData.AuthorityLevel.Admin)
+            // Bez danych połączenia ODBC, albo gdy nie można się z nimi połączyć, administrator
+            // wprowadza je w oknie administracji; dalej łączymy się z tym, co wprowadził.
+            string errorMessage = string.Empty;
+            if ((this.adminData.OdbcAuth == null || !new Database(this.adminData.OdbcAuth.ConnectionString).CheckConnection(out errorMessage))
+                && this.adminData.GetUserAuthLevel(login) == UserData.AuthorityLevel.Admin)
                 new AdministrationForm(this.adminData, login, null).ShowDialog();
             if (this.adminData.OdbcAuth == null)
             {
@@ -1279,7 +1282,6 @@ namespace DRADALIX
             }
 
             this.database = new Database(this.adminData.OdbcAuth.ConnectionString);
-            string errorMessage;
             if (!this.database.CheckConnection(out errorMessage))
             {
                 MessageBox.Show("Nie można połączyć się z bazą danych. Program zostanie zamknięty." + Environment.NewLine +
