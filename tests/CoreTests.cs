@@ -57,6 +57,8 @@ namespace DRADALIX.Tests
             Assert.Equal("NIEMCY", LocationInfo.CreateWithLocationSymbol("3", "276", DBNull.Value, DBNull.Value).ForeignCountry.Name);
             Assert.True(LocationInfo.Create(DBNull.Value, "NNNNNNN", DBNull.Value).IsUnknown);
             Assert.Null(LocationInfo.Create("276", "1434062", "682318"));
+            Assert.Null(LocationInfo.CreateWithLocationSymbol("2", "NNN", "1434062", "68231x"));
+            Assert.Null(LocationInfo.Create("NNN", "1434062", "99999999999"));
 
             // Kraków: a commune code missing from the city falls back to the city itself.
             Location.Poviat krakow = Location.Poviat.GetPoviat(Location.Voivodship.GetVoivodship(12), 61);
@@ -108,6 +110,10 @@ namespace DRADALIX.Tests
                 AdministrationData read = AdministrationData.Read(path);
                 Assert.True(read.IsUserPasswordCorrect("jan", "haslo"));
                 Assert.False(read.IsUserPasswordCorrect("admin", "haslo"));
+                Assert.DoesNotContain("haslo", read.GetUser("jan").LoginAndPwd.Password);
+                // A file written before passwords were hashed holds the password itself.
+                read.GetUser("jan").LoginAndPwd.Password = "stare";
+                Assert.True(read.IsUserPasswordCorrect("jan", "stare"));
                 Assert.True(read.IsLastAdmin("admin"));
                 Assert.False(read.IsLastAdmin("jan"));
                 Assert.Equal("Dsn=dradalix;Uid=dradalix;Pwd=dradalix", read.OdbcAuth.ConnectionString);

@@ -478,6 +478,15 @@ namespace DRADALIX.Tests
                 Assert.Contains("zawiera błędy", Assert.Single(answers.Messages));
                 Assert.True(((Control)Get(form, "marriageManPesel1")).Focused);
                 Assert.Equal(0, db.GetTable("SELECT nr FROM gus_m").Rows.Count);
+
+                // A PESEL number box left with three characters that are not all digits (pasted,
+                // or digits of another script, which the key filter lets through) is refused.
+                foreach (string box in new[] { "pesel3", "pesel4" })
+                {
+                    ((TextBox)Get(form, box)).Text = "\u0661\u0662\u0663";
+                    typeof(Form1).GetMethod(box + "_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    Assert.StartsWith("Proszę podać poprawny numer PESEL.", answers.Messages[answers.Messages.Count - 1]);
+                }
             }
         }
 

@@ -48,10 +48,11 @@ namespace DRADALIX
             {
                 if (value == null)
                 {
-                    birthHeadRegistDate.Checked = false;
                     // A null value parks the hidden date at MaxDate so the picker holds a
-                    // predictable value while unticked.
+                    // predictable value while unticked; unticking comes last, as setting Value
+                    // ticks the box again.
                     birthHeadRegistDate.Value = birthHeadRegistDate.MaxDate;
+                    birthHeadRegistDate.Checked = false;
                 }
                 else
                 {
@@ -602,10 +603,10 @@ namespace DRADALIX
             {
                 if (value.IsUnknown)
                 {
-                    birthMarriageDate.Checked = false;
                     // Unlike the other date setters, this one also parks the picker at MaxDate
-                    // when the value is unknown.
+                    // when the value is unknown, before unticking it.
                     birthMarriageDate.Value = birthMarriageDate.MaxDate;
+                    birthMarriageDate.Checked = false;
                 }
                 else
                 {
@@ -1068,10 +1069,10 @@ namespace DRADALIX
             {
                 if (value == null)
                 {
-                    marriageHeadRegistDate.Checked = false;
-                    // As for the birth header, a null value unticks the picker and parks its
-                    // hidden date at MaxDate.
+                    // As for the birth header, a null value parks the hidden date at MaxDate and
+                    // then unticks the picker.
                     marriageHeadRegistDate.Value = marriageHeadRegistDate.MaxDate;
+                    marriageHeadRegistDate.Checked = false;
                 }
                 else
                 {

@@ -917,9 +917,10 @@ namespace DRADALIX
                 }
                 else
                 {
-                    // Null unchecks the picker and parks its value at MaxDate.
-                    this.deathHeadRegistDate.Checked = false;
+                    // Null parks the picker's value at MaxDate and unchecks it; unchecking comes
+                    // last, as setting Value ticks a picker's check box again.
                     this.deathHeadRegistDate.Value = this.deathHeadRegistDate.MaxDate;
+                    this.deathHeadRegistDate.Checked = false;
                 }
             }
         }

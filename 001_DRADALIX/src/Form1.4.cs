@@ -484,8 +484,8 @@ namespace DRADALIX
                 }
                 else
                 {
-                    reportHeadRegistDate.Checked = false;
                     reportHeadRegistDate.Value = reportHeadRegistDate.MaxDate;
+                    reportHeadRegistDate.Checked = false;
                 }
             }
         }

@@ -130,6 +130,7 @@ namespace DRADALIX {
                             dialog.SelectedPath = Application.StartupPath;
                             if (dialog.ShowDialog() == DialogResult.OK)
                                 saveDir = dialog.SelectedPath;
+                            dialog.Dispose();
                         }
                         // DocsSendForm uses ws and sesId directly, so the session must stay open
                         // until ShowDialog returns. Logout comes only after that, also in the
@@ -179,6 +180,7 @@ namespace DRADALIX {
                         + System.Environment.NewLine + "    Liczba dokumentów odrzuconych: "
                         + (dsForm.BirthRejectedDocs + dsForm.MarriageRejectedDocs + dsForm.DeathRejectedDocs)
                         + System.Environment.NewLine;
+                    dsForm.Dispose();
                 }
                 else {
                     info = "Test połączenia zakończony sukcesem.";

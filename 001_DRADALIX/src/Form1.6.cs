@@ -129,7 +129,7 @@ namespace DRADALIX
 				}
 
 				e.Graphics.DrawString(
-					headerText, honestFont, new SolidBrush(Color.Black),
+					headerText, honestFont, Brushes.Black,
 					new RectangleF(
 						e.MarginBounds.Left,
 						e.MarginBounds.Top,

@@ -390,6 +390,7 @@ namespace DRADALIX
                         Environment.NewLine +
                         "Wszystkie dokumenty są dostępne w trybie wyszukiwania. Przed wysyłką można je przeglądać, korygować lub usuwać."
                         );
+                docsValidationWindow.Dispose();
             }
             catch (Database.DbException dbE)
             {
@@ -913,6 +914,7 @@ namespace DRADALIX
 
 			DialogResult dialogResult = form.ShowDialog();
 			value = textBox.Text;
+			form.Dispose();
 			return dialogResult;
 		}
 		#endregion
@@ -920,12 +922,12 @@ namespace DRADALIX
         // grupa 'Dane aktu urodzenia' > 'PESEL' > 'Nr - pole tekstowe
         private void pesel1_Leave(object sender, EventArgs e)
         {
-            // Exactly three digits are accepted, so "045" becomes 45. Any other length shows the
+            // Exactly three digits are accepted, so "045" becomes 45. Anything else shows the
             // message and sets the number to 0.
-            if (pesel1.Text.Length == 3)
+            int musnr;
+            if (pesel1.Text.Length == 3 && int.TryParse(pesel1.Text, System.Globalization.NumberStyles.None, null, out musnr))
             {
-                string musnr = pesel1.Text;
-                birthMotherPesel2.Value = Convert.ToInt32(musnr);
+                birthMotherPesel2.Value = musnr;
             }
             else
             {
@@ -958,10 +960,10 @@ namespace DRADALIX
         {
             // This follows the same three-digit rule as pesel1_Leave, but writes the child's PESEL
             // number.
-            if (pesel1b.Text.Length == 3)
+            int musnr;
+            if (pesel1b.Text.Length == 3 && int.TryParse(pesel1b.Text, System.Globalization.NumberStyles.None, null, out musnr))
             {
-                string musnr = pesel1b.Text;
-                birthChildPesel2.Value = Convert.ToInt32(musnr);
+                birthChildPesel2.Value = musnr;
             }
             else
             {
@@ -984,10 +986,10 @@ namespace DRADALIX
         private void pesel1c_Leave(object sender, EventArgs e)
         {
             // This follows the same three-digit rule, but writes the father's PESEL number.
-            if (pesel1c.Text.Length == 3)
+            int musnr;
+            if (pesel1c.Text.Length == 3 && int.TryParse(pesel1c.Text, System.Globalization.NumberStyles.None, null, out musnr))
             {
-                string musnr = pesel1c.Text;
-                birthFatherPesel2.Value = Convert.ToInt32(musnr);
+                birthFatherPesel2.Value = musnr;
             }
             else
             {
@@ -1009,10 +1011,10 @@ namespace DRADALIX
         private void pesel2_Leave(object sender, EventArgs e)
         {
             // This follows the same three-digit rule, but writes the husband's PESEL number.
-            if (pesel2.Text.Length == 3)
+            int musnr;
+            if (pesel2.Text.Length == 3 && int.TryParse(pesel2.Text, System.Globalization.NumberStyles.None, null, out musnr))
             {
-                string musnr = pesel2.Text;
-                marriageManPesel2.Value = Convert.ToInt32(musnr);
+                marriageManPesel2.Value = musnr;
             }
             else
             {

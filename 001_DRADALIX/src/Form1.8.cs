@@ -8,9 +8,11 @@ namespace DRADALIX {
 		#region PESEL
 
 		private void pesel3_Leave(object sender, System.EventArgs e) {
-			// Leading zeros are dropped in the numeric field, so "045" is stored as 45.
-			if (pesel3.Text.Length == 3)
-				marriageWomanPesel2.Value = System.Convert.ToInt32(pesel3.Text);
+			// Leading zeros are dropped in the numeric field, so "045" is stored as 45. Anything
+			// but three digits (pasted letters, other scripts' digits) gets the message.
+			int number;
+			if (pesel3.Text.Length == 3 && int.TryParse(pesel3.Text, System.Globalization.NumberStyles.None, null, out number))
+				marriageWomanPesel2.Value = number;
 			else {
 				System.Windows.Forms.MessageBox.Show("Proszę podać poprawny numer PESEL. W pole nalezy wpisać 3 cyfry występujące po dacie urodzenia.");
 
@@ -34,8 +36,9 @@ namespace DRADALIX {
 		}
 
 		private void pesel4_Leave(object sender, System.EventArgs e) {
-			if (pesel4.Text.Length == 3)
-				deathPesel2.Value = System.Convert.ToInt32(pesel4.Text);
+			int number;
+			if (pesel4.Text.Length == 3 && int.TryParse(pesel4.Text, System.Globalization.NumberStyles.None, null, out number))
+				deathPesel2.Value = number;
 			else {
 				System.Windows.Forms.MessageBox.Show("Proszę podać poprawny numer PESEL. W pole nalezy wpisać 3 cyfry występujące po dacie urodzenia.");
 

@@ -225,9 +225,9 @@ namespace DRADALIX
 
                 this.marriageManBirthDate.Enabled = false;
                 // A stored birth date of 1800-01-01 stands for an unknown date; the picker stays
-                // disabled and the unknown box is ticked. The check compares the short date text,
-                // so it depends on the current culture formatting that date as yyyy-MM-dd.
-                if (marriageManBirthDate.Value.ToShortDateString() == "1800-01-01")
+                // disabled and the unknown box is ticked. The date itself is compared, whatever the
+                // culture's short date format.
+                if (marriageManBirthDate.Value.Date == new DateTime(1800, 1, 1))
                 {
                     M_DataUrodzenia_Nieznany.Checked = true;
                 }
@@ -238,7 +238,7 @@ namespace DRADALIX
                 }
 
                 this.marriageWomanBirthDate.Enabled = false;
-                if (marriageWomanBirthDate.Value.ToShortDateString() == "1800-01-01")
+                if (marriageWomanBirthDate.Value.Date == new DateTime(1800, 1, 1))
                 {
                     K_DataUrodzenia_Nieznany.Checked = true;
                 }

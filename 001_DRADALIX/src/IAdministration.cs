@@ -21,7 +21,7 @@ namespace DRADALIX {
 		// dane połączenia odbc z bazą
 		OdbcData odbcAuth;
 
-		// tablica użytkowników (login, hasło, poziom uprawnień)
+		// tablica użytkowników (login, skrót hasła, poziom uprawnień)
 		Hashtable users = new Hashtable();
 
 
@@ -85,14 +85,15 @@ namespace DRADALIX {
 		public static AdministrationData Read(string filePath) {
 			// klasy wykorzystywane do szyfrowania (klucz 128 bitów dla algorytmu Rijndael)
 			RijndaelManaged rm = new RijndaelManaged();
-			Stream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read);
-			CryptoStream cs = new CryptoStream(fs, rm.CreateDecryptor(cryptoKey, cryptoIV), CryptoStreamMode.Read);
-			IFormatter bf = new BinaryFormatter();
-			bf.Binder = new AllowedTypesBinder();
-			// deserializacja obiektu
-			AdministrationData data = (AdministrationData)bf.Deserialize(cs);
-			cs.Close();
-			fs.Close();
+			AdministrationData data;
+			// strumienie zamykane także wtedy, gdy odczyt się nie powiedzie
+			using(Stream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read))
+			using(CryptoStream cs = new CryptoStream(fs, rm.CreateDecryptor(cryptoKey, cryptoIV), CryptoStreamMode.Read)) {
+				IFormatter bf = new BinaryFormatter();
+				bf.Binder = new AllowedTypesBinder();
+				// deserializacja obiektu
+				data = (AdministrationData)bf.Deserialize(cs);
+			}
 			// rekonstrukcja obiektu, ustawienie odczytanej sciezki
 			data.filePath = filePath;
 			return data;
@@ -126,7 +127,7 @@ namespace DRADALIX {
 			if(users.ContainsKey(login)) {
 				throw new ArgumentException();
 			}
-			users.Add(login, new UserData(login, password, authLevel));
+			users.Add(login, new UserData(login, HashPassword(password), authLevel));
 		}
 
 		/// <summary>
@@ -150,14 +151,37 @@ namespace DRADALIX {
 		/// czy podano poprawne hasło
 		/// </summary>
 		public bool IsUserPasswordCorrect(string login, string password) {
-			return ((UserData)users[login]).LoginAndPwd.Password.Equals(password);
+			string stored = ((UserData)users[login]).LoginAndPwd.Password;
+			// plik zapisany przed wprowadzeniem skrótów przechowuje samo hasło
+			if(!stored.StartsWith(PasswordHashPrefix)) {
+				return stored.Equals(password);
+			}
+			return stored.Equals(HashPassword(password, Convert.FromBase64String(stored.Split('$')[1])));
 		}
 
 		/// <summary>
 		/// ustawienie hasła dla danego użytkownika
 		/// </summary>
 		public void SetUserPassword(string login, string password) {
-			((UserData)users[login]).LoginAndPwd.Password = password;
+			((UserData)users[login]).LoginAndPwd.Password = HashPassword(password);
+		}
+
+		// hasła użytkowników przechowywane jako sól i skrót PBKDF2 (HMAC-SHA256), nie jako tekst
+		private const string PasswordHashPrefix = "PBKDF2$";
+		private const int PasswordHashIterations = 100000;
+
+		private static string HashPassword(string password) {
+			byte[] salt = new byte[16];
+			using(RandomNumberGenerator rng = RandomNumberGenerator.Create()) {
+				rng.GetBytes(salt);
+			}
+			return HashPassword(password, salt);
+		}
+
+		private static string HashPassword(string password, byte[] salt) {
+			using(Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(password, salt, PasswordHashIterations, HashAlgorithmName.SHA256)) {
+				return PasswordHashPrefix + Convert.ToBase64String(salt) + "$" + Convert.ToBase64String(kdf.GetBytes(32));
+			}
 		}
 
 		/// <summary>

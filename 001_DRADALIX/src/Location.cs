@@ -170,12 +170,12 @@ namespace DRADALIX
                 get
                 {
                     // "N" means unknown, "1" means the local country, and "2" means any other
-                    // country.
+                    // country. Local is read through its property, which loads it on first use.
                     if (Equals(unknown))
                     {
                         return "N";
                     }
-                    if (Equals(local))
+                    if (Equals(Local))
                     {
                         return "1";
                     }
@@ -372,13 +372,14 @@ namespace DRADALIX
                         return voivodships;
                     }
                     // Loaded once and cached, with no lock, so concurrent first calls may each
-                    // query the database.
+                    // query the database. The list is cached only once every row is built.
                     DataTable table = database.GetTable(SELECT_COMMAND);
-                    voivodships = new Voivodship[table.Rows.Count];
+                    Voivodship[] loaded = new Voivodship[table.Rows.Count];
                     for (int i = 0; i < table.Rows.Count; i++)
                     {
-                        voivodships[i] = new Voivodship(Convert.ToInt32(table.Rows[i]["nr_woj"]), (table.Rows[i]["gminapl"] as string).Trim());
+                        loaded[i] = new Voivodship(Convert.ToInt32(table.Rows[i]["nr_woj"]), (table.Rows[i]["gminapl"] as string).Trim());
                     }
+                    voivodships = loaded;
                     return voivodships;
                 }
             }

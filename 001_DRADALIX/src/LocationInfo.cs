@@ -368,11 +368,18 @@ namespace DRADALIX
                         return null;
                 try
                 {
-                    // Convert.ToInt32 on a locality that is not numeric throws FormatException,
-                    // which the ArgumentException catch does not handle, so it reaches the caller.
+                    // A locality that is not numeric, or too large, is invalid data like any other.
                     return new LocationInfo(Convert.ToInt32(location.Substring(0, 2)), Convert.ToInt32(location.Substring(2, 2)), Convert.ToInt32(location.Substring(4, 2)), Convert.ToInt32(location.Substring(6, 1)), Convert.ToInt32(dbLocality.ToString()));
                 }
                 catch (ArgumentException)
+                {
+                    return null;
+                }
+                catch (FormatException)
+                {
+                    return null;
+                }
+                catch (OverflowException)
                 {
                     return null;
                 }

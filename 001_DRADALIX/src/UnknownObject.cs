@@ -124,6 +124,10 @@ namespace DRADALIX
             {
                 return new UnknownObject<int?>(null);
             }
+            catch (OverflowException)
+            {
+                return new UnknownObject<int?>(null);
+            }
         }
 
         public static UnknownObject<DateTime?> ToNullDateTime(object value)
