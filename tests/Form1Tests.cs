@@ -414,6 +414,27 @@ namespace DRADALIX.Tests
         public void MarriageCardIsAddedSavedFoundOpenedReportedAndDeleted()
         {
             AddSaveFindOpenReportDelete("marriage", 12, 1, form => FillMarriage(form, new DateTime(1985, 3, 12)), "MarriageManPesel", "marriageMan");
+
+            // A man's unknown birth date (stored as 1800-01-01) reopens as unknown, and the card
+            // opened next keeps its own birth date.
+            using (Answers answers = new Answers("admin", "tajne"))
+            using (Form1 form = Start())
+            {
+                IDatabase db = (IDatabase)Get(form, "database");
+                db.ExecuteCommand("INSERT INTO gus_m (idusc,dz,rk,nr,dzpl,data_rej,data_ur_m) VALUES " +
+                    "('1434031','CENTRUM',2014,1,'Centrum','2014-06-20','1800-01-01'), ('1434031','CENTRUM',2014,2,'Centrum','2014-06-20','1985-03-12')");
+                Menu(form, "marriagesToolStripMenuItem");
+                Set(form, "MarriageHeadDistrict", District.GetDistrict(db, "CENTRUM"));
+                Set(form, "MarriageHeadDocYear", 2014);
+                foreach (int number in new[] { 1, 2 })
+                {
+                    Set(form, "MarriageHeadDocNumber", number);
+                    Click(form, "marriageSearchButton");
+                    ClickCell(form, "marriageDGV", "marriageEditCol");
+                    Assert.Equal(number == 1, ((CheckBox)Get(form, "M_DataUrodzenia_Nieznany")).Checked);
+                }
+                Assert.Equal(new DateTime(1985, 3, 12), ((UnknownObject<DateTime?>)Get(form, "MarriageManBirthDate")).Value);
+            }
         }
 
         [Fact]

@@ -182,6 +182,10 @@ namespace DRADALIX
                     this.MarriageMarriageDate = m.MarriageInfo.MarriageDate;
                     this.MarriageFaith = m.MarriageInfo.Faith;
 
+                    // The unknown-date boxes of the previous card are cleared before the dates are
+                    // shown, because clearing a box resets its date and the PESEL's unknown box.
+                    this.M_DataUrodzenia_Nieznany.Checked = false;
+                    this.K_DataUrodzenia_Nieznany.Checked = false;
                     this.MarriageManBirthDate = m.ManInfo.BirthDate;
                     this.MarriageWomanBirthDate = m.WomanInfo.BirthDate;
                     this.MarriageManPesel = m.ManInfo.PersonPesel;
