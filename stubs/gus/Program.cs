@@ -1,6 +1,6 @@
 // Stand-in for the statistics office's (GUS) web service UslugaWysylkiDanych, used for development
 // and tests. It answers the SOAP 1.1 document/literal calls that the program's client
-// (001_DRADALIX/src/pl/gov/stat/form/UslugaWysylkiDanych.cs) makes: Zaloguj, GetStatusSesji,
+// (DRADALIX/pl/gov/stat/form/UslugaWysylkiDanych.cs) makes: Zaloguj, GetStatusSesji,
 // GetSzyfrowanie, OkreslIDZbioru, WyslijDane and Wyloguj.
 // Start: mono GusStub.exe --port 8085 --login user:pass [--login other:pw] [--encrypted]
 using System;
