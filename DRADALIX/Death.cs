@@ -115,7 +115,7 @@ namespace DRADALIX
         #region Validation
 
         /// <summary>
-        /// Sprawdza kartę regułami formularza (Form1.5.cs, Form1.7.cs) na zapisanych wartościach.
+        /// Sprawdza kartę regułami formularza (Form1_rules.cs, Form1_components.cs) na zapisanych wartościach.
         /// </summary>
         private void Validate()
         {

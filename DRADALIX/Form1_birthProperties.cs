@@ -1366,7 +1366,7 @@ namespace DRADALIX
         }
 
         // "Dodaj" is enabled when the district, year and number of the head are set, as after
-        // deleting a record (Form1.6.cs).
+        // deleting a record (Form1_handlers.cs).
         private void EnableBirthAddButton(object sender, EventArgs e)
         {
             this.birthAddButton.Enabled = BirthHeadDistrict != null && BirthHeadDocNumber != null && BirthHeadDocYear != null;
