@@ -389,8 +389,8 @@ namespace DRADALIX
             // 
             this.deathPesel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.deathPesel2.IntegerPlaces = 3;
-            this.deathPesel2.InvalidValuesMax = ((byte)(0));
-            this.deathPesel2.InvalidValuesMin = ((byte)(0));
+            this.deathPesel2.InvalidValuesMax = 0;
+            this.deathPesel2.InvalidValuesMin = 0;
             this.deathPesel2.Location = new System.Drawing.Point(582, 104);
             this.deathPesel2.Maximum = new decimal(new int[] {
             999,

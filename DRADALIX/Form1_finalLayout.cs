@@ -7,7 +7,7 @@ namespace DRADALIX
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DRADALIX.Form1));
             marriageManLocation.Controls.Add(marriageManLocality);
             marriageManLocation.Controls.Add(marriageManPoviat);
-            marriageManLocation.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
+            marriageManLocation.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             marriageManLocation.Location = new System.Drawing.Point(6, 338);
             marriageManLocation.Name = "marriageManLocation";
             marriageManLocation.Size = new System.Drawing.Size(345, 102);
@@ -17,13 +17,13 @@ namespace DRADALIX
             // 
             marriageManCommune.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
             marriageManCommune.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            ((System.Windows.Forms.ComboBox)marriageManCommune).DropDownWidth = 340;
-            ((System.Windows.Forms.ListControl)marriageManCommune).FormattingEnabled = true;
-            ((System.Windows.Forms.Control)marriageManCommune).Location = new System.Drawing.Point(0, 54);
-            ((System.Windows.Forms.Control)marriageManCommune).Name = "marriageManCommune";
-            ((System.Windows.Forms.Control)marriageManCommune).Size = new System.Drawing.Size(345, 21);
-            ((System.Windows.Forms.ComboBox)marriageManCommune).Sorted = true;
-            ((System.Windows.Forms.Control)marriageManCommune).TabIndex = 2;
+            marriageManCommune.DropDownWidth = 340;
+            marriageManCommune.FormattingEnabled = true;
+            marriageManCommune.Location = new System.Drawing.Point(0, 54);
+            marriageManCommune.Name = "marriageManCommune";
+            marriageManCommune.Size = new System.Drawing.Size(345, 21);
+            marriageManCommune.Sorted = true;
+            marriageManCommune.TabIndex = 2;
             marriageManCommune.SelectedIndexChanged += new System.EventHandler(this.marriageManCommune_SelectedIndexChanged);
             marriageManCommune.DropDownClosed += new System.EventHandler(this.marriageManCommune_DropDownClosed);
             // 
@@ -31,12 +31,12 @@ namespace DRADALIX
             // 
             marriageManVoivodship.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
             marriageManVoivodship.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            ((System.Windows.Forms.ListControl)marriageManVoivodship).FormattingEnabled = true;
-            ((System.Windows.Forms.Control)marriageManVoivodship).Location = new System.Drawing.Point(0, 0);
-            ((System.Windows.Forms.Control)marriageManVoivodship).Name = "marriageManVoivodship";
-            ((System.Windows.Forms.Control)marriageManVoivodship).Size = new System.Drawing.Size(165, 21);
-            ((System.Windows.Forms.ComboBox)marriageManVoivodship).Sorted = true;
-            ((System.Windows.Forms.Control)marriageManVoivodship).TabIndex = 0;
+            marriageManVoivodship.FormattingEnabled = true;
+            marriageManVoivodship.Location = new System.Drawing.Point(0, 0);
+            marriageManVoivodship.Name = "marriageManVoivodship";
+            marriageManVoivodship.Size = new System.Drawing.Size(165, 21);
+            marriageManVoivodship.Sorted = true;
+            marriageManVoivodship.TabIndex = 0;
             marriageManVoivodship.SelectedIndexChanged += new System.EventHandler(this.marriageManVoivodship_SelectedIndexChanged);
             marriageManVoivodship.DropDownClosed += new System.EventHandler(this.marriageManVoivodship_DropDownClosed);
             // 
@@ -44,29 +44,29 @@ namespace DRADALIX
             // 
             marriageManLocality.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
             marriageManLocality.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            ((System.Windows.Forms.ListControl)marriageManLocality).FormattingEnabled = true;
-            ((System.Windows.Forms.Control)marriageManLocality).Location = new System.Drawing.Point(0, 81);
-            ((System.Windows.Forms.Control)marriageManLocality).Name = "marriageManLocality";
-            ((System.Windows.Forms.Control)marriageManLocality).Size = new System.Drawing.Size(345, 21);
-            ((System.Windows.Forms.ComboBox)marriageManLocality).Sorted = true;
-            ((System.Windows.Forms.Control)marriageManLocality).TabIndex = 3;
+            marriageManLocality.FormattingEnabled = true;
+            marriageManLocality.Location = new System.Drawing.Point(0, 81);
+            marriageManLocality.Name = "marriageManLocality";
+            marriageManLocality.Size = new System.Drawing.Size(345, 21);
+            marriageManLocality.Sorted = true;
+            marriageManLocality.TabIndex = 3;
             // 
             // marriageManPoviat
             // 
             marriageManPoviat.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
             marriageManPoviat.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            ((System.Windows.Forms.ListControl)marriageManPoviat).FormattingEnabled = true;
-            ((System.Windows.Forms.Control)marriageManPoviat).Location = new System.Drawing.Point(0, 27);
-            ((System.Windows.Forms.Control)marriageManPoviat).Name = "marriageManPoviat";
-            ((System.Windows.Forms.Control)marriageManPoviat).Size = new System.Drawing.Size(165, 21);
-            ((System.Windows.Forms.ComboBox)marriageManPoviat).Sorted = true;
-            ((System.Windows.Forms.Control)marriageManPoviat).TabIndex = 1;
+            marriageManPoviat.FormattingEnabled = true;
+            marriageManPoviat.Location = new System.Drawing.Point(0, 27);
+            marriageManPoviat.Name = "marriageManPoviat";
+            marriageManPoviat.Size = new System.Drawing.Size(165, 21);
+            marriageManPoviat.Sorted = true;
+            marriageManPoviat.TabIndex = 1;
             marriageManPoviat.SelectedIndexChanged += new System.EventHandler(this.marriageManPoviat_SelectedIndexChanged);
             marriageManPoviat.DropDownClosed += new System.EventHandler(this.marriageManPoviat_DropDownClosed);
             // 
             // marriageManWhichMarriage
             // 
-            marriageManWhichMarriage.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
+            marriageManWhichMarriage.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             marriageManWhichMarriage.Location = new System.Drawing.Point(6, 156);
             marriageManWhichMarriage.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
             marriageManWhichMarriage.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
@@ -77,7 +77,7 @@ namespace DRADALIX
             // 
             // marriageManLastMarriageEndYear
             // 
-            marriageManLastMarriageEndYear.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
+            marriageManLastMarriageEndYear.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             marriageManLastMarriageEndYear.Location = new System.Drawing.Point(6, 130);
             marriageManLastMarriageEndYear.Maximum = new decimal(new int[] { 2999, 0, 0, 0 });
             marriageManLastMarriageEndYear.Minimum = new decimal(new int[] { 1800, 0, 0, 0 });
@@ -89,18 +89,18 @@ namespace DRADALIX
             // marriageManMaritalStatus
             // 
             marriageManMaritalStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            marriageManMaritalStatus.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
-            ((System.Windows.Forms.ListControl)marriageManMaritalStatus).FormattingEnabled = true;
-            ((System.Windows.Forms.Control)marriageManMaritalStatus).Location = new System.Drawing.Point(6, 103);
-            ((System.Windows.Forms.Control)marriageManMaritalStatus).Name = "marriageManMaritalStatus";
-            ((System.Windows.Forms.Control)marriageManMaritalStatus).Size = new System.Drawing.Size(125, 21);
-            ((System.Windows.Forms.Control)marriageManMaritalStatus).TabIndex = 3;
+            marriageManMaritalStatus.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            marriageManMaritalStatus.FormattingEnabled = true;
+            marriageManMaritalStatus.Location = new System.Drawing.Point(6, 103);
+            marriageManMaritalStatus.Name = "marriageManMaritalStatus";
+            marriageManMaritalStatus.Size = new System.Drawing.Size(125, 21);
+            marriageManMaritalStatus.TabIndex = 3;
             marriageManMaritalStatus.SelectedIndexChanged += new System.EventHandler(this.marriageManMaritalStatus_SelectedIndexChanged);
             // 
             // marriageManPeselUnknown
             // 
             marriageManPeselUnknown.AutoSize = true;
-            marriageManPeselUnknown.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
+            marriageManPeselUnknown.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             marriageManPeselUnknown.Location = new System.Drawing.Point(210, 51);
             marriageManPeselUnknown.Name = "marriageManPeselUnknown";
             marriageManPeselUnknown.Size = new System.Drawing.Size(78, 17);
@@ -122,7 +122,7 @@ namespace DRADALIX
             // 
             // pesel2
             // 
-            pesel2.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            pesel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             pesel2.Location = new System.Drawing.Point(66, 0);
             pesel2.MaxLength = 3;
             pesel2.Name = "pesel2";
@@ -133,7 +133,7 @@ namespace DRADALIX
             // 
             // marriageManPesel1
             // 
-            marriageManPesel1.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
+            marriageManPesel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             marriageManPesel1.Location = new System.Drawing.Point(0, 0);
             marriageManPesel1.Name = "marriageManPesel1";
             marriageManPesel1.ReadOnly = true;
@@ -144,18 +144,18 @@ namespace DRADALIX
             // marriageManPesel3
             // 
             marriageManPesel3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            marriageManPesel3.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
-            ((System.Windows.Forms.ListControl)marriageManPesel3).FormattingEnabled = true;
+            marriageManPesel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            marriageManPesel3.FormattingEnabled = true;
             marriageManPesel3.Items.AddRange(new object[] { "1", "3", "5", "7", "9" });
-            ((System.Windows.Forms.Control)marriageManPesel3).Location = new System.Drawing.Point(122, 0);
-            ((System.Windows.Forms.Control)marriageManPesel3).Name = "marriageManPesel3";
-            ((System.Windows.Forms.Control)marriageManPesel3).Size = new System.Drawing.Size(40, 21);
-            ((System.Windows.Forms.Control)marriageManPesel3).TabIndex = 2;
+            marriageManPesel3.Location = new System.Drawing.Point(122, 0);
+            marriageManPesel3.Name = "marriageManPesel3";
+            marriageManPesel3.Size = new System.Drawing.Size(40, 21);
+            marriageManPesel3.TabIndex = 2;
             marriageManPesel3.SelectedIndexChanged += new System.EventHandler(this.marriageManPesel3_SelectedIndexChanged);
             // 
             // marriageManPesel4
             // 
-            marriageManPesel4.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
+            marriageManPesel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             marriageManPesel4.Location = new System.Drawing.Point(168, 0);
             marriageManPesel4.Name = "marriageManPesel4";
             marriageManPesel4.ReadOnly = true;
@@ -166,14 +166,14 @@ namespace DRADALIX
             // 
             marriageManCountry.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
             marriageManCountry.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            ((System.Windows.Forms.ComboBox)marriageManCountry).DropDownWidth = 355;
-            ((System.Windows.Forms.Control)marriageManCountry).Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
-            ((System.Windows.Forms.ListControl)marriageManCountry).FormattingEnabled = true;
-            ((System.Windows.Forms.Control)marriageManCountry).Location = new System.Drawing.Point(6, 311);
-            ((System.Windows.Forms.Control)marriageManCountry).Name = "marriageManCountry";
-            ((System.Windows.Forms.Control)marriageManCountry).Size = new System.Drawing.Size(345, 21);
-            ((System.Windows.Forms.ComboBox)marriageManCountry).Sorted = true;
-            ((System.Windows.Forms.Control)marriageManCountry).TabIndex = 8;
+            marriageManCountry.DropDownWidth = 355;
+            marriageManCountry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            marriageManCountry.FormattingEnabled = true;
+            marriageManCountry.Location = new System.Drawing.Point(6, 311);
+            marriageManCountry.Name = "marriageManCountry";
+            marriageManCountry.Size = new System.Drawing.Size(345, 21);
+            marriageManCountry.Sorted = true;
+            marriageManCountry.TabIndex = 8;
             marriageManCountry.SelectedIndexChanged += new System.EventHandler(this.marriageManCountry_SelectedIndexChanged);
             marriageManCountry.DropDownClosed += new System.EventHandler(this.marriageManCountry_DropDownClosed);
             // 
@@ -181,40 +181,40 @@ namespace DRADALIX
             // 
             marriageManNationality.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
             marriageManNationality.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            ((System.Windows.Forms.ComboBox)marriageManNationality).DropDownWidth = 355;
-            ((System.Windows.Forms.Control)marriageManNationality).Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
-            ((System.Windows.Forms.ListControl)marriageManNationality).FormattingEnabled = true;
-            ((System.Windows.Forms.Control)marriageManNationality).Location = new System.Drawing.Point(6, 494);
-            ((System.Windows.Forms.Control)marriageManNationality).Name = "marriageManNationality";
-            ((System.Windows.Forms.Control)marriageManNationality).Size = new System.Drawing.Size(345, 21);
-            ((System.Windows.Forms.ComboBox)marriageManNationality).Sorted = true;
-            ((System.Windows.Forms.Control)marriageManNationality).TabIndex = 10;
+            marriageManNationality.DropDownWidth = 355;
+            marriageManNationality.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            marriageManNationality.FormattingEnabled = true;
+            marriageManNationality.Location = new System.Drawing.Point(6, 494);
+            marriageManNationality.Name = "marriageManNationality";
+            marriageManNationality.Size = new System.Drawing.Size(345, 21);
+            marriageManNationality.Sorted = true;
+            marriageManNationality.TabIndex = 10;
             // 
             // marriageManIncomeSource
             // 
             marriageManIncomeSource.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
             marriageManIncomeSource.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             marriageManIncomeSource.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            marriageManIncomeSource.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
-            ((System.Windows.Forms.ListControl)marriageManIncomeSource).FormattingEnabled = true;
-            ((System.Windows.Forms.Control)marriageManIncomeSource).Location = new System.Drawing.Point(6, 234);
-            ((System.Windows.Forms.Control)marriageManIncomeSource).Name = "marriageManIncomeSource";
-            ((System.Windows.Forms.Control)marriageManIncomeSource).Size = new System.Drawing.Size(345, 21);
-            ((System.Windows.Forms.Control)marriageManIncomeSource).TabIndex = 7;
+            marriageManIncomeSource.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            marriageManIncomeSource.FormattingEnabled = true;
+            marriageManIncomeSource.Location = new System.Drawing.Point(6, 234);
+            marriageManIncomeSource.Name = "marriageManIncomeSource";
+            marriageManIncomeSource.Size = new System.Drawing.Size(345, 21);
+            marriageManIncomeSource.TabIndex = 7;
             // 
             // marriageManEducation
             // 
             marriageManEducation.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            marriageManEducation.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
-            ((System.Windows.Forms.ListControl)marriageManEducation).FormattingEnabled = true;
-            ((System.Windows.Forms.Control)marriageManEducation).Location = new System.Drawing.Point(6, 207);
-            ((System.Windows.Forms.Control)marriageManEducation).Name = "marriageManEducation";
-            ((System.Windows.Forms.Control)marriageManEducation).Size = new System.Drawing.Size(180, 21);
-            ((System.Windows.Forms.Control)marriageManEducation).TabIndex = 6;
+            marriageManEducation.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            marriageManEducation.FormattingEnabled = true;
+            marriageManEducation.Location = new System.Drawing.Point(6, 207);
+            marriageManEducation.Name = "marriageManEducation";
+            marriageManEducation.Size = new System.Drawing.Size(180, 21);
+            marriageManEducation.TabIndex = 6;
             // 
             // marriageManBirthDate
             // 
-            marriageManBirthDate.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold);
+            marriageManBirthDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             marriageManBirthDate.Location = new System.Drawing.Point(6, 25);
             marriageManBirthDate.MinDate = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
             marriageManBirthDate.Name = "marriageManBirthDate";
@@ -225,8 +225,8 @@ namespace DRADALIX
             // marriageCoupleEducationLabel
             // 
             marriageCoupleEducationLabel.AutoSize = true;
-            marriageCoupleEducationLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25);
-            ((System.Windows.Forms.Control)marriageCoupleEducationLabel).ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            marriageCoupleEducationLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            marriageCoupleEducationLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             marriageCoupleEducationLabel.Location = new System.Drawing.Point(6, 235);
             marriageCoupleEducationLabel.Name = "marriageCoupleEducationLabel";
             marriageCoupleEducationLabel.Size = new System.Drawing.Size(78, 13);
@@ -236,8 +236,8 @@ namespace DRADALIX
             // marriageCoupleBirthDateLabel
             // 
             marriageCoupleBirthDateLabel.AutoSize = true;
-            marriageCoupleBirthDateLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25);
-            ((System.Windows.Forms.Control)marriageCoupleBirthDateLabel).ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            marriageCoupleBirthDateLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            marriageCoupleBirthDateLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             marriageCoupleBirthDateLabel.Location = new System.Drawing.Point(6, 54);
             marriageCoupleBirthDateLabel.Name = "marriageCoupleBirthDateLabel";
             marriageCoupleBirthDateLabel.Size = new System.Drawing.Size(79, 13);
@@ -261,7 +261,7 @@ namespace DRADALIX
             groupBox3.Controls.Add(marriageRegistCountry);
             groupBox3.Controls.Add(marriageRegistReasonLabel);
             groupBox3.Controls.Add(marriageRegistReason);
-            groupBox3.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)9.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            groupBox3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             groupBox3.Location = new System.Drawing.Point(3, 3);
             groupBox3.Name = "groupBox3";
             groupBox3.Size = new System.Drawing.Size(886, 244);
@@ -271,7 +271,7 @@ namespace DRADALIX
             // 
             // marriageSystemProvider
             // 
-            marriageSystemProvider.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageSystemProvider.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             marriageSystemProvider.Location = new System.Drawing.Point(540, 25);
             marriageSystemProvider.Name = "marriageSystemProvider";
             marriageSystemProvider.ReadOnly = true;
@@ -282,7 +282,7 @@ namespace DRADALIX
             // marriageFaithLabel
             // 
             marriageFaithLabel.AutoSize = true;
-            marriageFaithLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageFaithLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             marriageFaithLabel.Location = new System.Drawing.Point(6, 210);
             marriageFaithLabel.Name = "marriageFaithLabel";
             marriageFaithLabel.Size = new System.Drawing.Size(68, 13);
@@ -292,7 +292,7 @@ namespace DRADALIX
             // marriageMarriageDateLabel
             // 
             marriageMarriageDateLabel.AutoSize = true;
-            marriageMarriageDateLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageMarriageDateLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             marriageMarriageDateLabel.Location = new System.Drawing.Point(6, 185);
             marriageMarriageDateLabel.Name = "marriageMarriageDateLabel";
             marriageMarriageDateLabel.Size = new System.Drawing.Size(135, 13);
@@ -304,16 +304,16 @@ namespace DRADALIX
             marriageFaith.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
             marriageFaith.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             marriageFaith.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            marriageFaith.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            ((System.Windows.Forms.ListControl)marriageFaith).FormattingEnabled = true;
-            ((System.Windows.Forms.Control)marriageFaith).Location = new System.Drawing.Point(277, 207);
-            ((System.Windows.Forms.Control)marriageFaith).Name = "marriageFaith";
-            ((System.Windows.Forms.Control)marriageFaith).Size = new System.Drawing.Size(315, 21);
-            ((System.Windows.Forms.Control)marriageFaith).TabIndex = 7;
+            marriageFaith.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageFaith.FormattingEnabled = true;
+            marriageFaith.Location = new System.Drawing.Point(277, 207);
+            marriageFaith.Name = "marriageFaith";
+            marriageFaith.Size = new System.Drawing.Size(315, 21);
+            marriageFaith.TabIndex = 7;
             // 
             // marriageMarriageDate
             // 
-            marriageMarriageDate.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageMarriageDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             marriageMarriageDate.Location = new System.Drawing.Point(277, 181);
             marriageMarriageDate.Name = "marriageMarriageDate";
             marriageMarriageDate.Size = new System.Drawing.Size(160, 20);
@@ -322,7 +322,7 @@ namespace DRADALIX
             // marriageRegistDateLabel
             // 
             marriageRegistDateLabel.AutoSize = true;
-            marriageRegistDateLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageRegistDateLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             marriageRegistDateLabel.Location = new System.Drawing.Point(6, 134);
             marriageRegistDateLabel.Name = "marriageRegistDateLabel";
             marriageRegistDateLabel.Size = new System.Drawing.Size(104, 13);
@@ -331,7 +331,7 @@ namespace DRADALIX
             // 
             // marriageRegistDate
             // 
-            marriageRegistDate.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageRegistDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             marriageRegistDate.Location = new System.Drawing.Point(277, 130);
             marriageRegistDate.MinDate = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
             marriageRegistDate.Name = "marriageRegistDate";
@@ -341,7 +341,7 @@ namespace DRADALIX
             // 
             // marriageDocNumber
             // 
-            marriageDocNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageDocNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             marriageDocNumber.Location = new System.Drawing.Point(277, 25);
             marriageDocNumber.Name = "marriageDocNumber";
             marriageDocNumber.ReadOnly = true;
@@ -350,7 +350,7 @@ namespace DRADALIX
             // 
             // marriageDocYear
             // 
-            marriageDocYear.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageDocYear.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             marriageDocYear.Location = new System.Drawing.Point(333, 25);
             marriageDocYear.Name = "marriageDocYear";
             marriageDocYear.ReadOnly = true;
@@ -359,7 +359,7 @@ namespace DRADALIX
             // 
             // marriageDistrict
             // 
-            marriageDistrict.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageDistrict.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             marriageDistrict.Location = new System.Drawing.Point(384, 25);
             marriageDistrict.Name = "marriageDistrict";
             marriageDistrict.ReadOnly = true;
@@ -369,7 +369,7 @@ namespace DRADALIX
             // marriageSignatureLabel
             // 
             marriageSignatureLabel.AutoSize = true;
-            marriageSignatureLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageSignatureLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             marriageSignatureLabel.Location = new System.Drawing.Point(6, 28);
             marriageSignatureLabel.Name = "marriageSignatureLabel";
             marriageSignatureLabel.Size = new System.Drawing.Size(200, 13);
@@ -379,7 +379,7 @@ namespace DRADALIX
             // marriageRegistCountryLabel
             // 
             marriageRegistCountryLabel.AutoSize = true;
-            marriageRegistCountryLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageRegistCountryLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             marriageRegistCountryLabel.Location = new System.Drawing.Point(6, 106);
             marriageRegistCountryLabel.Name = "marriageRegistCountryLabel";
             marriageRegistCountryLabel.Size = new System.Drawing.Size(111, 13);
@@ -390,18 +390,18 @@ namespace DRADALIX
             // 
             marriageRegistCountry.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
             marriageRegistCountry.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            ((System.Windows.Forms.Control)marriageRegistCountry).Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            ((System.Windows.Forms.ListControl)marriageRegistCountry).FormattingEnabled = true;
-            ((System.Windows.Forms.Control)marriageRegistCountry).Location = new System.Drawing.Point(277, 103);
-            ((System.Windows.Forms.Control)marriageRegistCountry).Name = "marriageRegistCountry";
-            ((System.Windows.Forms.Control)marriageRegistCountry).Size = new System.Drawing.Size(355, 21);
-            ((System.Windows.Forms.ComboBox)marriageRegistCountry).Sorted = true;
-            ((System.Windows.Forms.Control)marriageRegistCountry).TabIndex = 4;
+            marriageRegistCountry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageRegistCountry.FormattingEnabled = true;
+            marriageRegistCountry.Location = new System.Drawing.Point(277, 103);
+            marriageRegistCountry.Name = "marriageRegistCountry";
+            marriageRegistCountry.Size = new System.Drawing.Size(355, 21);
+            marriageRegistCountry.Sorted = true;
+            marriageRegistCountry.TabIndex = 4;
             // 
             // marriageRegistReasonLabel
             // 
             marriageRegistReasonLabel.AutoSize = true;
-            marriageRegistReasonLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageRegistReasonLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             marriageRegistReasonLabel.Location = new System.Drawing.Point(6, 79);
             marriageRegistReasonLabel.Name = "marriageRegistReasonLabel";
             marriageRegistReasonLabel.Size = new System.Drawing.Size(129, 13);
@@ -411,17 +411,17 @@ namespace DRADALIX
             // marriageRegistReason
             // 
             marriageRegistReason.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            marriageRegistReason.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            ((System.Windows.Forms.ListControl)marriageRegistReason).FormattingEnabled = true;
-            ((System.Windows.Forms.Control)marriageRegistReason).Location = new System.Drawing.Point(277, 76);
-            ((System.Windows.Forms.Control)marriageRegistReason).Name = "marriageRegistReason";
-            ((System.Windows.Forms.Control)marriageRegistReason).Size = new System.Drawing.Size(350, 21);
-            ((System.Windows.Forms.Control)marriageRegistReason).TabIndex = 3;
+            marriageRegistReason.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageRegistReason.FormattingEnabled = true;
+            marriageRegistReason.Location = new System.Drawing.Point(277, 76);
+            marriageRegistReason.Name = "marriageRegistReason";
+            marriageRegistReason.Size = new System.Drawing.Size(350, 21);
+            marriageRegistReason.TabIndex = 3;
             marriageRegistReason.SelectedIndexChanged += new System.EventHandler(this.marriageRegistReason_SelectedIndexChanged);
             // 
             // deathHeadDocNumber
             // 
-            deathHeadDocNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            deathHeadDocNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             deathHeadDocNumber.Location = new System.Drawing.Point(147, 50);
             deathHeadDocNumber.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
             deathHeadDocNumber.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
@@ -432,7 +432,7 @@ namespace DRADALIX
             // 
             // deathHeadDocYear
             // 
-            deathHeadDocYear.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            deathHeadDocYear.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             deathHeadDocYear.Location = new System.Drawing.Point(218, 50);
             deathHeadDocYear.Maximum = new decimal(new int[] { 2999, 0, 0, 0 });
             deathHeadDocYear.Minimum = new decimal(new int[] { 1800, 0, 0, 0 });
@@ -443,7 +443,7 @@ namespace DRADALIX
             // 
             // deathParentsMarriageYear
             // 
-            deathParentsMarriageYear.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            deathParentsMarriageYear.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             deathParentsMarriageYear.Location = new System.Drawing.Point(277, 365);
             deathParentsMarriageYear.Maximum = new decimal(new int[] { 2999, 0, 0, 0 });
             deathParentsMarriageYear.Minimum = new decimal(new int[] { 1800, 0, 0, 0 });
@@ -454,7 +454,7 @@ namespace DRADALIX
             // 
             // deathMarriageYear
             // 
-            deathMarriageYear.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            deathMarriageYear.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             deathMarriageYear.Location = new System.Drawing.Point(277, 339);
             deathMarriageYear.Maximum = new decimal(new int[] { 2999, 0, 0, 0 });
             deathMarriageYear.Minimum = new decimal(new int[] { 1800, 0, 0, 0 });
@@ -465,7 +465,7 @@ namespace DRADALIX
             // 
             // deathBirthDocYear
             // 
-            deathBirthDocYear.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            deathBirthDocYear.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             deathBirthDocYear.Location = new System.Drawing.Point(0, 53);
             deathBirthDocYear.Maximum = new decimal(new int[] { 2999, 0, 0, 0 });
             deathBirthDocYear.Minimum = new decimal(new int[] { 1800, 0, 0, 0 });
@@ -476,7 +476,7 @@ namespace DRADALIX
             // 
             // deathBirthDocNumber
             // 
-            deathBirthDocNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            deathBirthDocNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             deathBirthDocNumber.Location = new System.Drawing.Point(0, 79);
             deathBirthDocNumber.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
             deathBirthDocNumber.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
@@ -487,7 +487,7 @@ namespace DRADALIX
             // 
             // deathPregnancyPeriod
             // 
-            deathPregnancyPeriod.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            deathPregnancyPeriod.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             deathPregnancyPeriod.Location = new System.Drawing.Point(277, 340);
             deathPregnancyPeriod.Maximum = new decimal(new int[] { 49, 0, 0, 0 });
             deathPregnancyPeriod.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
@@ -498,7 +498,7 @@ namespace DRADALIX
             // 
             // deathChildLength
             // 
-            deathChildLength.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            deathChildLength.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             deathChildLength.Location = new System.Drawing.Point(277, 314);
             deathChildLength.Maximum = new decimal(new int[] { 99, 0, 0, 0 });
             deathChildLength.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
@@ -509,7 +509,7 @@ namespace DRADALIX
             // 
             // deathChildWeight
             // 
-            deathChildWeight.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            deathChildWeight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             deathChildWeight.Location = new System.Drawing.Point(277, 288);
             deathChildWeight.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             deathChildWeight.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
@@ -520,7 +520,7 @@ namespace DRADALIX
             // 
             // deathChildBirthOrder
             // 
-            deathChildBirthOrder.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            deathChildBirthOrder.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             deathChildBirthOrder.Location = new System.Drawing.Point(277, 262);
             deathChildBirthOrder.Maximum = new decimal(new int[] { 11, 0, 0, 0 });
             deathChildBirthOrder.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
@@ -531,7 +531,7 @@ namespace DRADALIX
             // 
             // Form1
             // 
-            AutoScaleDimensions = new System.Drawing.SizeF((float)6, (float)13);
+            AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.ButtonFace;
             ClientSize = new System.Drawing.Size(918, 666);
