@@ -34,7 +34,7 @@ namespace DRADALIX
             // The query is built once here, so the filters are fixed for the object's lifetime.
             // TableName is read while the base constructor runs, so overrides must not rely on
             // fields of the derived class.
-            selectCommand += 
+            selectCommand =
                 "SELECT "+
                 "idusc,dz,rk,nr,dzpl,data_rej,idmr_kto,idmr_kiedys,status_dok "+
                 "FROM "+
@@ -64,7 +64,7 @@ namespace DRADALIX
                 // Matches the registration month by text prefix: March 2014 gives "2014-03%",
                 // which matches "2014-03-15".
                 selectCommand +=
-                    " AND data_rej LIKE '" + registDate.Value.ToString("yyyy-MM") + "%'";
+                    " AND " + REGIST_DATE_COL + " LIKE '" + registDate.Value.ToString("yyyy-MM") + "%'";
             }
             // Sorting follows the key order office, district, year, number.
             selectCommand += " ORDER BY " + TAB_KEYS[0] + "," + TAB_KEYS[1] + "," +

@@ -225,7 +225,7 @@ namespace DRADALIX
 		{
 			FillPeselControlCode(deathPesel1.Text, (int)deathPesel2.Value, deathPesel3.SelectedItem, deathPesel4);
 			// The number is shown with three digits, so 7 becomes "007".
-			pesel4.Text = Convert.ToString( string.Format("{0:000}", deathPesel2.Value));
+			pesel4.Text = string.Format("{0:000}", deathPesel2.Value);
 		}
 
 		// grupa 'Dane zmarłego' > 'PESEL' > 'Płeć'
@@ -532,7 +532,6 @@ namespace DRADALIX
 			// locked. For other codes it is unlocked, but any value in it is left as it was.
 			if (maritalStatus != null && maritalStatus.Code.Equals("1")) {
 				BirthMarriageDate = new UnknownObject<DateTime?>();
-				BirthMarriageDate = new UnknownObject<DateTime?>();
 				birthMarriageDate.Enabled = false;
 			}
 			else {
@@ -693,15 +692,13 @@ namespace DRADALIX
         // grupa 'Dane o mężu' > 'Wiek w chwili zawarcia małżeństwa' > 'Data urodzenia' > 'Nieznany'
         private void M_DataUrodzenia_Nieznany_CheckedChanged(object sender, EventArgs e)
         {
-            DateTime data;
             if (M_DataUrodzenia_Nieznany.Checked == true)
             {//Gdy data pokazywana jest jako nieznana, kontrolki musza być właściwie ustawione
                 M_Label_Nieznana.Visible = true;
                 marriageManBirthDate.Enabled = false;
                 // The date 1800-01-01 marks an unknown date. Checking this box also checks the
                 // PESEL "unknown" box for the same person.
-                data = Convert.ToDateTime("1800-01-01");//znaczy, data nieznana.
-                marriageManBirthDate.Value = data;
+                marriageManBirthDate.Value = Convert.ToDateTime("1800-01-01");//znaczy, data nieznana.
                 marriageManPeselUnknown.Checked = true;
             }
             else
@@ -718,14 +715,12 @@ namespace DRADALIX
         // grupa 'Dane o żonie' > 'Wiek w chwili zawarcia małżeństwa' > 'Data urodzenia' > 'Nieznany'
         private void K_DataUrodzenia_Nieznany_CheckedChanged(object sender, EventArgs e)
         {
-            DateTime data;
             if (K_DataUrodzenia_Nieznany.Checked == true)
             {//Gdy data pokazywana jest jako nieznana, kontrolki musza być właściwie ustawione
                 K_Label_Nieznana.Visible = true;
                 marriageWomanBirthDate.Enabled = false;
                 // This is the same rule as for the husband: 1800-01-01 marks an unknown date.
-                data = Convert.ToDateTime("1800-01-01");//znaczy, data nieznana.
-                marriageWomanBirthDate.Value = data;
+                marriageWomanBirthDate.Value = Convert.ToDateTime("1800-01-01");//znaczy, data nieznana.
                 marriageWomanPeselUnknown.Checked = true;
             }
             else

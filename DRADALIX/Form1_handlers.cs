@@ -450,7 +450,6 @@ namespace DRADALIX
 							// Displaying deleted records number.
 							MessageBox.Show("Liczba usuniętych wpisów: " + i);
 
-							marriageAddButton.Enabled = true;
 							// Enable button 'Dodaj' if normal fields are filled.
 							marriageAddButton.Enabled =
 								MarriageHeadDistrict != null &&
@@ -512,7 +511,6 @@ namespace DRADALIX
 							// Displaying deleted records number.
 							MessageBox.Show("Liczba usuniętych wpisów: " + i);
 							
-							deathAddButton.Enabled = true;
 							// Enable button 'Dodaj' if normal fields are filled.
 							deathAddButton.Enabled =
 								DeathHeadDistrict != null &&
@@ -771,7 +769,7 @@ namespace DRADALIX
 		private void birthChildPesel2_ValueChanged(object sender, EventArgs e)
 		{
 			FillPeselControlCode(birthChildPesel1.Text, (int)birthChildPesel2.Value, birthChildPesel3.SelectedItem, birthChildPesel4);
-			pesel1b.Text = Convert.ToString(string.Format("{0:000}", birthChildPesel2.Value));
+			pesel1b.Text = string.Format("{0:000}", birthChildPesel2.Value);
 		}
 
 		private void birthChildPesel3_SelectedIndexChanged(object sender, EventArgs e)
@@ -789,7 +787,7 @@ namespace DRADALIX
 		private void birthMotherPesel2_ValueChanged(object sender, EventArgs e)
 		{
 			FillPeselControlCode(birthMotherPesel1.Text, (int)birthMotherPesel2.Value, birthMotherPesel3.SelectedItem, birthMotherPesel4);
-			pesel1.Text = Convert.ToString(string.Format("{0:000}", birthMotherPesel2.Value));
+			pesel1.Text = string.Format("{0:000}", birthMotherPesel2.Value);
 			FillPluralBirthMotherPesel();
 		}
 
@@ -807,7 +805,7 @@ namespace DRADALIX
 		private void birthFatherPesel2_ValueChanged(object sender, EventArgs e)
 		{
 			FillPeselControlCode(birthFatherPesel1.Text, (int)birthFatherPesel2.Value, birthFatherPesel3.SelectedItem, birthFatherPesel4);
-			pesel1c.Text = Convert.ToString(string.Format("{0:000}", birthFatherPesel2.Value));
+			pesel1c.Text = string.Format("{0:000}", birthFatherPesel2.Value);
 		}
 
 		private void birthFatherPesel3_SelectedIndexChanged(object sender, EventArgs e)
@@ -948,7 +946,7 @@ namespace DRADALIX
 			FillPeselControlCode(marriageManPesel1.Text, (int)marriageManPesel2.Value, marriageManPesel3.SelectedItem, marriageManPesel4);
 			// The middle PESEL part is copied to pesel2 as three digits, for example 7 becomes
 			// "007". This is the text that the save check tests.
-			pesel2.Text = Convert.ToString(string.Format("{0:000}", marriageManPesel2.Value));
+			pesel2.Text = string.Format("{0:000}", marriageManPesel2.Value);
 		}
 
 		private void marriageManPesel3_SelectedIndexChanged(object sender, EventArgs e)
@@ -964,7 +962,7 @@ namespace DRADALIX
 		private void marriageWomanPesel2_ValueChanged(object sender, EventArgs e)
 		{
 			FillPeselControlCode(marriageWomanPesel1.Text, (int)marriageWomanPesel2.Value, marriageWomanPesel3.SelectedItem, marriageWomanPesel4);
-			pesel3.Text = Convert.ToString(string.Format("{0:000}", marriageWomanPesel2.Value));
+			pesel3.Text = string.Format("{0:000}", marriageWomanPesel2.Value);
 		}
 
 		private void marriageWomanPesel3_SelectedIndexChanged(object sender, EventArgs e)

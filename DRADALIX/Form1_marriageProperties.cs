@@ -78,7 +78,7 @@ namespace DRADALIX
 
                 // The picker always has a value, so this getter never returns null; a null set is
                 // shown as MaxDate.
-                return new DateTime?(this.marriageRegistDate.Value);
+                return this.marriageRegistDate.Value;
             }
             set
             {
@@ -101,7 +101,7 @@ namespace DRADALIX
             get
             {
                 // Always returns a value; a null set appears as MaxDate.
-                return new DateTime?(this.marriageMarriageDate.Value);
+                return this.marriageMarriageDate.Value;
             }
             set
             {
@@ -904,7 +904,7 @@ namespace DRADALIX
                 // An unchecked picker means no head-office registration date and reads as null.
                 if(!this.deathHeadRegistDate.Checked)
                     return null;
-                return new DateTime?(this.deathHeadRegistDate.Value);
+                return this.deathHeadRegistDate.Value;
             }
             set
             {
@@ -951,7 +951,7 @@ namespace DRADALIX
                 if (String.IsNullOrEmpty(this.deathHeadDocYear.Text))
                     return null;
                 else
-                    return new int?((int)this.deathHeadDocYear.Value);
+                    return (int)this.deathHeadDocYear.Value;
             }
             set
             {
@@ -970,7 +970,7 @@ namespace DRADALIX
                 if (String.IsNullOrEmpty(this.deathHeadDocNumber.Text))
                     return null;
                 else
-                    return new int?((int)this.deathHeadDocNumber.Value);
+                    return (int)this.deathHeadDocNumber.Value;
             }
             set
             {
@@ -1069,7 +1069,7 @@ namespace DRADALIX
             get
             {
                 // Never null on read; a null set shows MaxDate.
-                return new DateTime?(this.deathRegistDate.Value);
+                return this.deathRegistDate.Value;
             }
             set
             {
@@ -1108,7 +1108,7 @@ namespace DRADALIX
             get
             {
                 // The picker always holds a date, so null only round-trips as MaxDate.
-                return new DateTime?(this.deathDeathDate.Value);
+                return this.deathDeathDate.Value;
             }
             set
             {

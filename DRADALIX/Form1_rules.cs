@@ -378,14 +378,14 @@ namespace DRADALIX {
                         else if (birthOrder.Value != null)
                             pluralBirthControls[i].BirthDocGeneralBirthOrder = new UnknownObject<int?>(birthOrder.Value.Value + i + 1);
                         else
-                            pluralBirthControls[i].BirthDocGeneralBirthOrder = new UnknownObject<int?>(null as int?);
+                            pluralBirthControls[i].BirthDocGeneralBirthOrder = new UnknownObject<int?>(null);
                         if (marriageBirthOrder.IsUnknown)
                             pluralBirthControls[i].BirthDocMarriageBirthOrder = new UnknownObject<int?>();
                         else if (marriageBirthOrder.Value != null)
                             pluralBirthControls[i].BirthDocMarriageBirthOrder
                                 = new UnknownObject<int?>(marriageBirthOrder.Value.Value + i + 1);
                         else
-                            pluralBirthControls[i].BirthDocMarriageBirthOrder = new UnknownObject<int?>(null as int?);
+                            pluralBirthControls[i].BirthDocMarriageBirthOrder = new UnknownObject<int?>(null);
                         // A child whose own liveliness code is "2" gets an unknown live-birth
                         // order and is skipped when later children count back.
                         IDictionaryElement birthDocLiveliness = pluralBirthControls[i].BirthDocLiveliness;
@@ -425,7 +425,7 @@ namespace DRADALIX {
                                         break;
                                     }
                                     else {
-                                        pluralBirthControls[i].BirthDocLiveBirthOrder = new UnknownObject<int?>(null as int?);
+                                        pluralBirthControls[i].BirthDocLiveBirthOrder = new UnknownObject<int?>(null);
                                         break;
                                     }
                                 }
@@ -445,7 +445,7 @@ namespace DRADALIX {
                                             = new UnknownObject<int?>(liveBirthOrder.Value.Value + 1);
                                     else
                                         pluralBirthControls[i].BirthDocLiveBirthOrder
-                                            = new UnknownObject<int?>(null as int?);
+                                            = new UnknownObject<int?>(null);
                                 }
                             }
                         }

@@ -265,9 +265,7 @@ namespace DRADALIX
                 this.DeathChildMotherBirthDate);
 
             // False means there are errors and the user refused to save.
-            bool allRight = this.ValidateDoc(d, false);
-
-            if (!allRight)
+            if (!this.ValidateDoc(d, false))
             {
                 this.FocusOnInvalidControl(d);
                 return;

@@ -61,7 +61,7 @@ namespace DRADALIX
             // example, 2014-03-17 gives the pattern '2014-03%', which matches any day in March
             // 2014.
             if (registDate != null)
-                selectCommand += " AND (data_rej LIKE '" + registDate.Value.ToString("yyyy-MM") + "%' OR data_rej1 LIKE '" + registDate.Value.ToString("yyyy-MM") + "%')";
+                selectCommand += " AND (" + REGIST_DATE_COL + " LIKE '" + registDate.Value.ToString("yyyy-MM") + "%' OR " + REGIST_DATE_ALTERN_COL + " LIKE '" + registDate.Value.ToString("yyyy-MM") + "%')";
             // The ordering puts log-only rows, whose record keys are NULL, apart from the rest.
             selectCommand += " ORDER BY idusc,dz,rk,nr,idusc1,dz1,rk1,nr1";
         }
@@ -91,7 +91,7 @@ namespace DRADALIX
     "temp.idusc AS idusc1,temp.dz AS dz1,temp.rk AS rk1,temp.nr AS nr1,temp.dzpl AS dzpl1," +
     "temp.data_rej AS data_rej1,temp.idmr_kiedys AS idmr_kiedys1,temp.idmr_kto AS idmr_kto1," +
     "temp.idout_kiedys,temp.opis,temp.status " +
-    "FROM " + TableName + " INNER JOIN (SELECT * FROM gus_dradalix2_log WHERE rodz_aktu='" + DocType + "') temp ON (" +
+    "FROM " + TableName + " INNER JOIN (SELECT * FROM " + LOG_TABLE_NAME + " WHERE rodz_aktu='" + DocType + "') temp ON (" +
     TableName + ".idusc=temp.idusc AND " + TableName + ".dz=temp.dz AND " + TableName + ".rk=temp.rk AND " + TableName + ".nr=temp.nr)" +
     " UNION ALL " +
     "SELECT " + TableName + ".idusc," + TableName + ".dz," + TableName + ".rk," + TableName + ".nr," + TableName + ".dzpl," +
@@ -99,7 +99,7 @@ namespace DRADALIX
     "temp.idusc AS idusc1,temp.dz AS dz1,temp.rk AS rk1,temp.nr AS nr1,temp.dzpl AS dzpl1," +
     "temp.data_rej AS data_rej1,temp.idmr_kiedys AS idmr_kiedys1,temp.idmr_kto AS idmr_kto1," +
     "temp.idout_kiedys,temp.opis,temp.status " +
-    "FROM " + TableName + " LEFT JOIN (SELECT * FROM gus_dradalix2_log WHERE rodz_aktu='" + DocType + "') temp ON (" +
+    "FROM " + TableName + " LEFT JOIN (SELECT * FROM " + LOG_TABLE_NAME + " WHERE rodz_aktu='" + DocType + "') temp ON (" +
     TableName + ".idusc=temp.idusc AND " + TableName + ".dz=temp.dz AND " + TableName + ".rk=temp.rk AND " + TableName + ".nr=temp.nr)" +
     " WHERE temp.idusc IS NULL" +
     " UNION ALL " +
@@ -108,7 +108,7 @@ namespace DRADALIX
     "temp.idusc AS idusc1,temp.dz AS dz1,temp.rk AS rk1,temp.nr AS nr1,temp.dzpl AS dzpl1," +
     "temp.data_rej AS data_rej1,temp.idmr_kiedys AS idmr_kiedys1,temp.idmr_kto AS idmr_kto1," +
     "temp.idout_kiedys,temp.opis,temp.status " +
-    "FROM " + TableName + " RIGHT JOIN (SELECT * FROM gus_dradalix2_log WHERE rodz_aktu='" + DocType + "') temp ON (" +
+    "FROM " + TableName + " RIGHT JOIN (SELECT * FROM " + LOG_TABLE_NAME + " WHERE rodz_aktu='" + DocType + "') temp ON (" +
     TableName + ".idusc=temp.idusc AND " + TableName + ".dz=temp.dz AND " + TableName + ".rk=temp.rk AND " + TableName + ".nr=temp.nr)" +
     " WHERE " + TableName + ".idusc IS NULL" +
     " ) AS tab";
