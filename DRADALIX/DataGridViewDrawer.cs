@@ -49,14 +49,14 @@ namespace DRADALIX
             foreach (DataGridViewColumn cc in dgv.Columns)
                 this.dgv.Columns[cc.Index].DisplayIndex = cc.DisplayIndex;
             // rows
-            int col;
+            int columnsWidth;
             foreach (DataGridViewRow r in dgv.Rows)
             {
                 // Clone copies the row layout but not the cell values, so each value is copied on
                 // its own.
-                int t = this.dgv.Rows.Add((DataGridViewRow)r.Clone());
+                int rowIndex = this.dgv.Rows.Add((DataGridViewRow)r.Clone());
                 foreach (DataGridViewCell cell in r.Cells)
-                    this.dgv.Rows[t].Cells[cell.ColumnIndex].Value = cell.Value;
+                    this.dgv.Rows[rowIndex].Cells[cell.ColumnIndex].Value = cell.Value;
             }
 
             // invisible columns
@@ -67,17 +67,17 @@ namespace DRADALIX
                     this.dgv.Width -= this.dgv.Columns[columnName].Width;
                 }
             // width
-            col = 0;
+            columnsWidth = 0;
             foreach (DataGridViewColumn column in this.dgv.Columns)
                 if (column.Visible)
-                    col += column.Width;
-            if (col > displayWidth)
+                    columnsWidth += column.Width;
+            if (columnsWidth > displayWidth)
             {
                 if (columnsToDecrease != null && columnsToDecrease.Length > 0)
                 {
                     // The extra width is spread evenly and rounded up. Example: an overflow of 10
                     // over 3 columns takes 4 from each, 12 in total.
-                    int decreaseColumnsWidth = (int)Math.Ceiling(((double)(col - displayWidth)) / (double)columnsToDecrease.Length);
+                    int decreaseColumnsWidth = (int)Math.Ceiling(((double)(columnsWidth - displayWidth)) / (double)columnsToDecrease.Length);
                     foreach (string columnName in columnsToDecrease)
                     {
                         this.dgv.Columns[columnName].Width -= decreaseColumnsWidth;
@@ -87,7 +87,7 @@ namespace DRADALIX
                 this.dgv.Width = displayWidth;
             }
             else
-                this.dgv.Width = col;
+                this.dgv.Width = columnsWidth;
             this.displayWidth = displayWidth;
         }
 

@@ -122,9 +122,9 @@ namespace DRADALIX {
 					return;
 				}
 				AddToHistory(row, "Małżeństwo", "Przetwarzany");
-				Marriage b = Marriage.GetDataToSend(row, database, dictionaries);
+				Marriage m = Marriage.GetDataToSend(row, database, dictionaries);
 				UpdateHistory("Wysyłany");
-				bool result = SendDocument(b, string.IsNullOrEmpty(xmlFilePath) ? null : xmlFilePath + "\\M_" + (countProcessedMarriages + 1) + ".xml");
+				bool result = SendDocument(m, string.IsNullOrEmpty(xmlFilePath) ? null : xmlFilePath + "\\M_" + (countProcessedMarriages + 1) + ".xml");
 				UpdateHistory(result ? "Zaakceptowany" : "Odrzucony");
 				if(result == true) {
 					countAcceptedMarriages++;

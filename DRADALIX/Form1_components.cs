@@ -310,10 +310,10 @@ namespace DRADALIX
                 // All three tables are read before anything is shown. A DbException from any of
                 // them ends up in the handler below, before the dialog opens.
                 DataTable unvalidBirthDocs = Birth.GetUnvalidatedDocs(database);
-                DataTable unvalidMarriagDocs = Marriage.GetUnvalidatedDocs(database);
+                DataTable unvalidMarriageDocs = Marriage.GetUnvalidatedDocs(database);
                 DataTable unvalidDeathDocs = Death.GetUnvalidatedDocs(database);
                 // The user is asked only when at least one of the three tables has rows.
-                if (unvalidBirthDocs.Rows.Count == 0 && unvalidMarriagDocs.Rows.Count == 0 && unvalidDeathDocs.Rows.Count == 0)
+                if (unvalidBirthDocs.Rows.Count == 0 && unvalidMarriageDocs.Rows.Count == 0 && unvalidDeathDocs.Rows.Count == 0)
                 {
                     MessageBox.Show("W bazie danych nie ma dokumentów oczekujących na weryfikację.");
                     return;
@@ -322,7 +322,7 @@ namespace DRADALIX
                         "W bazie danych są dokumenty oczekujące na weryfikację. Liczba wpisów do sprawdzenia:" +
                         Environment.NewLine + Environment.NewLine +
                         "Urodzenia: " + unvalidBirthDocs.Rows.Count + Environment.NewLine +
-                        "Małżeństwa: " + unvalidMarriagDocs.Rows.Count + Environment.NewLine +
+                        "Małżeństwa: " + unvalidMarriageDocs.Rows.Count + Environment.NewLine +
                         "Zgony: " + unvalidDeathDocs.Rows.Count + Environment.NewLine + Environment.NewLine +
                         "W trakcie weryfikacji dokumenty mogą być korygowane automatycznie. Dla dużej liczby dokumentów operacja może być czasochłonna. Czy wykonać?"
                         , string.Empty, MessageBoxButtons.YesNo);
@@ -331,7 +331,7 @@ namespace DRADALIX
                     return;
                 }
                 // Weryfikuje dokumenty i wyświetla okno dialogowe ze statusem weryfikacji.
-                DocsValidationForm docsValidationWindow = new DocsValidationForm(unvalidBirthDocs, unvalidMarriagDocs,
+                DocsValidationForm docsValidationWindow = new DocsValidationForm(unvalidBirthDocs, unvalidMarriageDocs,
                         unvalidDeathDocs, database, dictionaries, loggedUser,
                         new OfficeBMDDoc.SystemProviderConverter(GetSystemProvider),
                         new OfficeBMDDoc.ErrorMessagesGetter(GetErrorMessages));
@@ -919,10 +919,10 @@ namespace DRADALIX
         {
             // Exactly three digits are accepted, so "045" becomes 45. Anything else shows the
             // message and sets the number to 0.
-            int musnr;
-            if (pesel1.Text.Length == 3 && int.TryParse(pesel1.Text, System.Globalization.NumberStyles.None, null, out musnr))
+            int number;
+            if (pesel1.Text.Length == 3 && int.TryParse(pesel1.Text, System.Globalization.NumberStyles.None, null, out number))
             {
-                birthMotherPesel2.Value = musnr;
+                birthMotherPesel2.Value = number;
             }
             else
             {
@@ -955,10 +955,10 @@ namespace DRADALIX
         {
             // This follows the same three-digit rule as pesel1_Leave, but writes the child's PESEL
             // number.
-            int musnr;
-            if (pesel1b.Text.Length == 3 && int.TryParse(pesel1b.Text, System.Globalization.NumberStyles.None, null, out musnr))
+            int number;
+            if (pesel1b.Text.Length == 3 && int.TryParse(pesel1b.Text, System.Globalization.NumberStyles.None, null, out number))
             {
-                birthChildPesel2.Value = musnr;
+                birthChildPesel2.Value = number;
             }
             else
             {
@@ -981,10 +981,10 @@ namespace DRADALIX
         private void pesel1c_Leave(object sender, EventArgs e)
         {
             // This follows the same three-digit rule, but writes the father's PESEL number.
-            int musnr;
-            if (pesel1c.Text.Length == 3 && int.TryParse(pesel1c.Text, System.Globalization.NumberStyles.None, null, out musnr))
+            int number;
+            if (pesel1c.Text.Length == 3 && int.TryParse(pesel1c.Text, System.Globalization.NumberStyles.None, null, out number))
             {
-                birthFatherPesel2.Value = musnr;
+                birthFatherPesel2.Value = number;
             }
             else
             {
@@ -1006,10 +1006,10 @@ namespace DRADALIX
         private void pesel2_Leave(object sender, EventArgs e)
         {
             // This follows the same three-digit rule, but writes the husband's PESEL number.
-            int musnr;
-            if (pesel2.Text.Length == 3 && int.TryParse(pesel2.Text, System.Globalization.NumberStyles.None, null, out musnr))
+            int number;
+            if (pesel2.Text.Length == 3 && int.TryParse(pesel2.Text, System.Globalization.NumberStyles.None, null, out number))
             {
-                marriageManPesel2.Value = musnr;
+                marriageManPesel2.Value = number;
             }
             else
             {

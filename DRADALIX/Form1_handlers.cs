@@ -27,7 +27,7 @@ namespace DRADALIX
 				e.Cancel = true;
 				return;
 			}
-			string bufferTooSmallMsg =
+			string paperTooSmallMsg =
 				"Za mały rozmiar papieru. Drukowanie zostało przerwane.";
 			bool isFirstPass = false;
 			DataGridView dgv;
@@ -69,7 +69,7 @@ namespace DRADALIX
 			// Header space stays 0 on later pages, so those pages give the whole margin height to
 			// the table.
 			int headerBottomSpace = 0;
-			Font honestFont = new Font("Courier New", 8);
+			Font reportFont = new Font("Courier New", 8);
 			// The grid's Tag holds the drawer between PrintPage calls. A null Tag means this is
 			// the first page of a new job, so the header is drawn and the drawer is built; later
 			// pages reuse the drawer and skip the header. Every path that ends the job sets Tag
@@ -95,7 +95,7 @@ namespace DRADALIX
 					Environment.NewLine +
 					"Kryteria wyboru dokumentów:" +
 					Environment.NewLine;
-				string unfined = "wszystkie";
+				string undefined = "wszystkie";
 
 				headerText +=
 					s + "Nr aktu:                                " + t + "{0}" + Environment.NewLine +
@@ -107,10 +107,10 @@ namespace DRADALIX
 				// The document count is the grid's row count at the time of the first page.
 				string[] p = new string[] 
 				{
-					model.DocNumber != null ? model.DocNumber.Value.ToString() : unfined,
-					model.DocYear != null ? model.DocYear.Value.ToString() : unfined,
+					model.DocNumber != null ? model.DocNumber.Value.ToString() : undefined,
+					model.DocYear != null ? model.DocYear.Value.ToString() : undefined,
 					(model.District != null && !model.District.Equals(District.DefaultDistrict)) ? model.District.Text : "(brak)",
-					model.RegistDate != null ? model.RegistDate.Value.ToString("MMMM yyyy") : unfined,
+					model.RegistDate != null ? model.RegistDate.Value.ToString("MMMM yyyy") : undefined,
 					dgv.Rows.Count.ToString()
 				};
 				// The placeholders {0} to {4} in headerText are filled from p in order, so the
@@ -119,17 +119,17 @@ namespace DRADALIX
 
 				// The header is measured wrapped to the margin width. If it alone is taller than
 				// the printable area, no table could follow it, so printing stops.
-				headerSize = e.Graphics.MeasureString(headerText, honestFont, e.MarginBounds.Width);
+				headerSize = e.Graphics.MeasureString(headerText, reportFont, e.MarginBounds.Width);
 				headerBottomSpace = 50;
 				if (headerSize.Height > e.MarginBounds.Height)
 				{
 					e.Cancel = true;
-					MessageBox.Show(bufferTooSmallMsg);
+					MessageBox.Show(paperTooSmallMsg);
 					return;
 				}
 
 				e.Graphics.DrawString(
-					headerText, honestFont, Brushes.Black,
+					headerText, reportFont, Brushes.Black,
 					new RectangleF(
 						e.MarginBounds.Left,
 						e.MarginBounds.Top,
@@ -158,7 +158,7 @@ namespace DRADALIX
 				int minWidth;
 
 				// Minimum column width = width of 21 chars.
-				minWidth = (int)Math.Floor(e.Graphics.MeasureString(string.Empty.PadLeft(21, 'M'), honestFont).Width);
+				minWidth = (int)Math.Floor(e.Graphics.MeasureString(string.Empty.PadLeft(21, 'M'), reportFont).Width);
 
 				// Size of margins between columns: 10 * (n - 1).
 				int cellMargin = 10;
@@ -222,7 +222,7 @@ namespace DRADALIX
 				catch (ArgumentOutOfRangeException)
 				{
 					e.Cancel = true;
-					MessageBox.Show(bufferTooSmallMsg);
+					MessageBox.Show(paperTooSmallMsg);
 					return;
 				}
 				// The text state is reset before the drawer is stored, so the first DrawNextPage
@@ -233,17 +233,17 @@ namespace DRADALIX
 			}
 
 			#region Drawing grid.
-			int tableHeigth;
+			int drawnRows;
 			try
 			{
 				// The table gets the margin height left over after the header and its gaps. On
 				// later pages headerSize is zero, so the table uses the full height.
 				dgvDrawer.DrawNextPage(
-					e.Graphics, honestFont,
+					e.Graphics, reportFont,
 					Brushes.Black,
 					e.MarginBounds.Left, e.MarginBounds.Top + (int)headerSize.Height,
 					e.MarginBounds.Height - (int)headerSize.Height - headerBottomSpace,
-					out tableHeigth);
+					out drawnRows);
 			}
 			catch (ArgumentOutOfRangeException)
 			{
@@ -252,22 +252,22 @@ namespace DRADALIX
 				{
 					e.Cancel = true;
 					dgv.Tag = null;
-					MessageBox.Show(bufferTooSmallMsg);
+					MessageBox.Show(paperTooSmallMsg);
 					return;
 				}
 				// On the first page the header may have used most of the space. The drawer is
 				// reset and this page holds only the header; the rows start on the next page.
 				dgvDrawer.InitTextDrawing();
-				tableHeigth = 0;
+				drawnRows = 0;
 			}
 			// A later page that draws no rows would never move forward and would ask for more
 			// pages forever, so the job is stopped.
-			if (tableHeigth == 0 && !isFirstPass)
+			if (drawnRows == 0 && !isFirstPass)
 			{
 				// Margins in e.MarginBounds are too small to draw table.
 				e.Cancel = true;
 				dgv.Tag = null;
-				MessageBox.Show(bufferTooSmallMsg);
+				MessageBox.Show(paperTooSmallMsg);
 				return;
 			}
 			else if (dgvDrawer.NoMoreRowsToDraw)
@@ -1292,21 +1292,21 @@ namespace DRADALIX
 		{
 			// Reason code "1" removes the local country and lets the user choose another one. Any
 			// other reason, including null, forces the local country.
-			Location.Country medicalReport = DRADALIX.Location.Country.Local;
+			Location.Country localCountry = DRADALIX.Location.Country.Local;
 			
 			if (registReason != null && registReason.Code.Equals("1"))
 			{
-				if (country.Items.Contains(medicalReport))
-					country.Items.Remove(medicalReport);
+				if (country.Items.Contains(localCountry))
+					country.Items.Remove(localCountry);
 
 				country.Enabled = true;
 			}
 			else
 			{
-				if (!country.Items.Contains(medicalReport))
-					country.Items.Add(medicalReport);
+				if (!country.Items.Contains(localCountry))
+					country.Items.Add(localCountry);
 
-				country.SelectedItem = medicalReport;
+				country.SelectedItem = localCountry;
 
 				// Special case: document without registry.
 				if (registReason != null && registReason.Code.Equals("0"))

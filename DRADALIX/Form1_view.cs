@@ -12,13 +12,13 @@ namespace DRADALIX
         /// On a read error the grid rows are cleared and the old data source is kept. Rows.Clear on
         /// a data-bound grid may throw.
         /// </summary>
-        private static void FillSearchDGV(DataGridView dgv, OfficeBMDDocTable mbt, IDatabase db)
+        private static void FillSearchDGV(DataGridView dgv, OfficeBMDDocTable table, IDatabase db)
         {
             BindingSource bs = new BindingSource();
 
             try
             {
-                bs.DataSource = mbt.GetTable(db);
+                bs.DataSource = table.GetTable(db);
             }
             catch (Database.DbException dex)
             {

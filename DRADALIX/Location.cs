@@ -125,10 +125,10 @@ namespace DRADALIX
                     {
                         // If no row is found, local stays null and the query runs again on the
                         // next call.
-                        Country[] local = GetCountries(CountryType.Local);
-                        if (local.Length > 0)
+                        Country[] found = GetCountries(CountryType.Local);
+                        if (found.Length > 0)
                         {
-                            Country.local = local[0];
+                            Country.local = found[0];
                         }
                     }
                     return Country.local;
@@ -675,12 +675,12 @@ namespace DRADALIX
                     // 1. The result then carries code 1 and type 1, not the values asked for.
                     if (poviat.Voivodship.Code == 12 && poviat.Code == 61)
                     {
-                        DataTable warsawCommune = database.GetTable(ALL_SELECT_COMMAND + " AND usc_gs_gmi.nr_woj=12 AND usc_gs_gmi.nr_pow=61 AND usc_gs_gmi.nr_gmi=1 AND usc_gs_gmi.typ_gmi=1");
-                        if (warsawCommune.Rows.Count < 1)
+                        DataTable krakowCommune = database.GetTable(ALL_SELECT_COMMAND + " AND usc_gs_gmi.nr_woj=12 AND usc_gs_gmi.nr_pow=61 AND usc_gs_gmi.nr_gmi=1 AND usc_gs_gmi.typ_gmi=1");
+                        if (krakowCommune.Rows.Count < 1)
                         {
                             return null;
                         }
-                        return new Commune(poviat, 1, 1, warsawCommune.Rows[0]["gminapl"] as string, (warsawCommune.Rows[0]["kod_znak"] as string).Trim());
+                        return new Commune(poviat, 1, 1, krakowCommune.Rows[0]["gminapl"] as string, (krakowCommune.Rows[0]["kod_znak"] as string).Trim());
                     }
                     return null;
                 }
@@ -827,8 +827,8 @@ namespace DRADALIX
                         // In voivodship 12, poviat 61, commune 1 of type 1, a code found anywhere
                         // in that poviat selects the first locality of the commune. Without such a
                         // match, the table stays empty and null is returned.
-                        DataTable warsawLocality = database.GetTable(SELECT_COMMAND + " AND nr_woj=12 AND nr_pow=61 AND nr_zal IN (SELECT nr_zal FROM usc_gs_msc WHERE nr_stat=" + code + ")");
-                        if (warsawLocality.Rows.Count > 0)
+                        DataTable krakowLocality = database.GetTable(SELECT_COMMAND + " AND nr_woj=12 AND nr_pow=61 AND nr_zal IN (SELECT nr_zal FROM usc_gs_msc WHERE nr_stat=" + code + ")");
+                        if (krakowLocality.Rows.Count > 0)
                         {
                             table = database.GetTable(SELECT_COMMAND + " AND nr_woj=12 AND nr_pow=61 AND nr_gmi=1 AND typ_gmi=1");
                         }

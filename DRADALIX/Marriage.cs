@@ -83,14 +83,14 @@ namespace DRADALIX
 
         private void Validate()
         {
-            bool currentReason = HasCode(RegistReason, "0");
+            bool currentReport = HasCode(RegistReason, "0");
             if (RegistReason == null)
                 AddError("registReason", REQUIRED);
             if (RegistCountry == null)
                 AddError("registCountry", REQUIRED);
             else if (HasCode(RegistReason, "1") && RegistCountry.Equals(Location.Country.Local))
                 AddError("registCountry", "Dla transkrypcji aktu sporządzonego za granicą kraj zdarzenia nie może być Polską.");
-            else if (currentReason && !RegistCountry.Equals(Location.Country.Local))
+            else if (currentReport && !RegistCountry.Equals(Location.Country.Local))
                 AddError("registCountry", "Dla zgłoszenia bieżącego kraj zdarzenia musi być Polską.");
             if (!RegistDate.HasValue)
                 AddError("registDate", "Brak daty rejestracji aktu.");
@@ -102,18 +102,18 @@ namespace DRADALIX
 
             if (MarriageInfo.Faith == null)
                 AddError("faith", REQUIRED);
-            else if (currentReason && MarriageInfo.Faith.Code.Equals("NNN"))
+            else if (currentReport && MarriageInfo.Faith.Code.Equals("NNN"))
                 AddError("faith", UNKNOWN_NOT_ALLOWED);
 
-            ValidatePerson("man", true, ManInfo, MarriageInfo.ManLastMarriageEndYear, MarriageInfo.ManWhichMarriage, currentReason);
-            ValidatePerson("woman", false, WomanInfo, MarriageInfo.WomanLastMarriageEndYear, MarriageInfo.WomanWhichMarriage, currentReason);
+            ValidatePerson("man", true, ManInfo, MarriageInfo.ManLastMarriageEndYear, MarriageInfo.ManWhichMarriage, currentReport);
+            ValidatePerson("woman", false, WomanInfo, MarriageInfo.WomanLastMarriageEndYear, MarriageInfo.WomanWhichMarriage, currentReport);
         }
 
         /// <summary>
         /// Sprawdza dane jednego z małżonków; klucze pól to prefiks "man" lub "woman" i nazwa pola.
         /// </summary>
         private void ValidatePerson(string prefix, bool man, PersonalInfo person, UnknownObject<int?> lastMarriageEndYear,
-            UnknownObject<int?> whichMarriage, bool currentReason)
+            UnknownObject<int?> whichMarriage, bool currentReport)
         {
             DateTime? marriageDate = MarriageInfo.MarriageDate;
             DateTime? birthDate = null;
@@ -121,7 +121,7 @@ namespace DRADALIX
                 AddError(prefix + "BirthDate", REQUIRED);
             else if (person.BirthDate.IsUnknown || person.BirthDate.Value.Value.Date == UNKNOWN_DATE)
             {
-                if (currentReason)
+                if (currentReport)
                     AddError(prefix + "BirthDate", UNKNOWN_NOT_ALLOWED);
             }
             else
@@ -154,7 +154,7 @@ namespace DRADALIX
             IDictionaryElement status = person.MaritalStatus;
             if (status == null)
                 AddError(prefix + "MaritalStatus", REQUIRED);
-            else if (currentReason && status.Code.Equals("N"))
+            else if (currentReport && status.Code.Equals("N"))
                 AddError(prefix + "MaritalStatus", UNKNOWN_NOT_ALLOWED);
             // Kod 1: kawaler/panna; N: nieustalony; pozostałe: wdowiec/wdowa, rozwiedziony/rozwiedziona.
             bool single = HasCode(status, "1");
@@ -188,12 +188,12 @@ namespace DRADALIX
 
             if (person.LocationInfo == null)
                 AddError(prefix + "Location", "Miejsce zamieszkania jest niepełne lub nieprawidłowe.");
-            else if (currentReason && person.LocationInfo.IsUnknown)
+            else if (currentReport && person.LocationInfo.IsUnknown)
                 AddError(prefix + "Location", UNKNOWN_NOT_ALLOWED);
 
             if (person.Nationality == null)
                 AddError(prefix + "Nationality", REQUIRED);
-            else if (currentReason && person.Nationality.Equals(Location.Country.Unknown))
+            else if (currentReport && person.Nationality.Equals(Location.Country.Unknown))
                 AddError(prefix + "Nationality", UNKNOWN_NOT_ALLOWED);
         }
 
