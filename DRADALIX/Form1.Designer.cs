@@ -109,7 +109,7 @@ namespace DRADALIX {
             deathPeselUnknown = new System.Windows.Forms.CheckBox();
             deathPeselLabel = new System.Windows.Forms.Label();
             deathPesel = new System.Windows.Forms.Panel();
-            pesel4 = new System.Windows.Forms.TextBox();
+            deathPesel2Text = new System.Windows.Forms.TextBox();
             deathPesel1 = new System.Windows.Forms.TextBox();
             deathPesel4 = new System.Windows.Forms.TextBox();
             deathPesel3 = new ElleNia.Components.Forms.ComboBoxWithOutWheel();
@@ -224,7 +224,7 @@ namespace DRADALIX {
             birthMotherLocationUnknown = new System.Windows.Forms.CheckBox();
             birthMotherPeselUnknown = new System.Windows.Forms.CheckBox();
             birthMotherPesel = new System.Windows.Forms.Panel();
-            pesel1 = new System.Windows.Forms.TextBox();
+            birthMotherPesel2Text = new System.Windows.Forms.TextBox();
             birthMotherPesel1 = new System.Windows.Forms.TextBox();
             birthMotherPesel4 = new System.Windows.Forms.TextBox();
             birthMotherPesel3 = new ElleNia.Components.Forms.ComboBoxWithOutWheel();
@@ -249,7 +249,7 @@ namespace DRADALIX {
             birthChildNationality = new ElleNia.Components.Forms.ComboBoxWithOutWheel();
             birthChildPeselLabel = new System.Windows.Forms.Label();
             birthChildPesel = new System.Windows.Forms.Panel();
-            pesel1b = new System.Windows.Forms.TextBox();
+            birthChildPesel2Text = new System.Windows.Forms.TextBox();
             birthChildPesel1 = new System.Windows.Forms.TextBox();
             birthChildPesel4 = new System.Windows.Forms.TextBox();
             birthChildPesel3 = new ElleNia.Components.Forms.ComboBoxWithOutWheel();
@@ -303,7 +303,7 @@ namespace DRADALIX {
             birthFatherPeselUnknown = new System.Windows.Forms.CheckBox();
             birthFatherLocalityLabel = new System.Windows.Forms.Label();
             birthFatherPesel = new System.Windows.Forms.Panel();
-            pesel1c = new System.Windows.Forms.TextBox();
+            birthFatherPesel2Text = new System.Windows.Forms.TextBox();
             birthFatherPesel1 = new System.Windows.Forms.TextBox();
             birthFatherPesel3 = new ElleNia.Components.Forms.ComboBoxWithOutWheel();
             birthFatherPesel4 = new System.Windows.Forms.TextBox();
@@ -382,7 +382,7 @@ namespace DRADALIX {
             marriageWomanMaritalStatus = new ElleNia.Components.Forms.ComboBoxWithOutWheel();
             marriageWomanPeselUnknown = new System.Windows.Forms.CheckBox();
             marriageWomanPesel = new System.Windows.Forms.Panel();
-            pesel3 = new System.Windows.Forms.TextBox();
+            marriageWomanPesel2Text = new System.Windows.Forms.TextBox();
             marriageWomanPesel1 = new System.Windows.Forms.TextBox();
             marriageWomanPesel3 = new ElleNia.Components.Forms.ComboBoxWithOutWheel();
             marriageWomanPesel4 = new System.Windows.Forms.TextBox();
@@ -417,7 +417,7 @@ namespace DRADALIX {
             marriageManMaritalStatus = new ElleNia.Components.Forms.ComboBoxWithOutWheel();
             marriageManPeselUnknown = new System.Windows.Forms.CheckBox();
             marriageManPesel = new System.Windows.Forms.Panel();
-            pesel2 = new System.Windows.Forms.TextBox();
+            marriageManPesel2Text = new System.Windows.Forms.TextBox();
             marriageManPesel1 = new System.Windows.Forms.TextBox();
             marriageManPesel3 = new ElleNia.Components.Forms.ComboBoxWithOutWheel();
             marriageManPesel4 = new System.Windows.Forms.TextBox();

@@ -637,13 +637,14 @@ namespace DRADALIX
         private System.Windows.Forms.Label K_Label_Nieznana;
         private System.Windows.Forms.CheckBox K_DataUrodzenia_Nieznany;
         /// <summary>
-        /// Six loose text boxes that do not belong to any of the four-part number panels above.
+        /// Text boxes over the series part (Pesel2) of each PESEL panel; leaving one puts its three
+        /// digits into that part.
         /// </summary>
-        private System.Windows.Forms.TextBox pesel1;
-        private System.Windows.Forms.TextBox pesel3;
-        private System.Windows.Forms.TextBox pesel2;
-        private System.Windows.Forms.TextBox pesel4;
-        private System.Windows.Forms.TextBox pesel1b;
-        private System.Windows.Forms.TextBox pesel1c;
+        private System.Windows.Forms.TextBox birthMotherPesel2Text;
+        private System.Windows.Forms.TextBox marriageWomanPesel2Text;
+        private System.Windows.Forms.TextBox marriageManPesel2Text;
+        private System.Windows.Forms.TextBox deathPesel2Text;
+        private System.Windows.Forms.TextBox birthChildPesel2Text;
+        private System.Windows.Forms.TextBox birthFatherPesel2Text;
     }
 }

@@ -105,7 +105,7 @@ namespace DRADALIX {
             // 
             // birthChildPesel
             // 
-            this.birthChildPesel.Controls.Add(this.pesel1b);
+            this.birthChildPesel.Controls.Add(this.birthChildPesel2Text);
             this.birthChildPesel.Controls.Add(this.birthChildPesel1);
             this.birthChildPesel.Controls.Add(this.birthChildPesel4);
             this.birthChildPesel.Controls.Add(this.birthChildPesel3);
@@ -114,16 +114,16 @@ namespace DRADALIX {
             this.birthChildPesel.Size = new System.Drawing.Size(193, 21);
             this.birthChildPesel.TabIndex = 7;
             // 
-            // pesel1b
+            // birthChildPesel2Text
             // 
-            this.pesel1b.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.pesel1b.Location = new System.Drawing.Point(66, 0);
-            this.pesel1b.MaxLength = 3;
-            this.pesel1b.Name = "pesel1b";
-            this.pesel1b.Size = new System.Drawing.Size(50, 20);
-            this.pesel1b.TabIndex = 1;
-            this.pesel1b.Leave += new System.EventHandler(this.pesel1b_Leave);
-            this.pesel1b.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.pesel1b_KeyPress);
+            this.birthChildPesel2Text.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.birthChildPesel2Text.Location = new System.Drawing.Point(66, 0);
+            this.birthChildPesel2Text.MaxLength = 3;
+            this.birthChildPesel2Text.Name = "birthChildPesel2Text";
+            this.birthChildPesel2Text.Size = new System.Drawing.Size(50, 20);
+            this.birthChildPesel2Text.TabIndex = 1;
+            this.birthChildPesel2Text.Leave += new System.EventHandler(this.birthChildPesel2Text_Leave);
+            this.birthChildPesel2Text.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.birthChildPesel2Text_KeyPress);
             // 
             // birthChildPesel1
             // 
@@ -796,7 +796,7 @@ namespace DRADALIX {
             // 
             // birthFatherPesel
             // 
-            this.birthFatherPesel.Controls.Add(this.pesel1c);
+            this.birthFatherPesel.Controls.Add(this.birthFatherPesel2Text);
             this.birthFatherPesel.Controls.Add(this.birthFatherPesel1);
             this.birthFatherPesel.Controls.Add(this.birthFatherPesel3);
             this.birthFatherPesel.Controls.Add(this.birthFatherPesel4);
@@ -805,16 +805,16 @@ namespace DRADALIX {
             this.birthFatherPesel.Size = new System.Drawing.Size(193, 21);
             this.birthFatherPesel.TabIndex = 1;
             // 
-            // pesel1c
+            // birthFatherPesel2Text
             // 
-            this.pesel1c.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.pesel1c.Location = new System.Drawing.Point(66, 0);
-            this.pesel1c.MaxLength = 3;
-            this.pesel1c.Name = "pesel1c";
-            this.pesel1c.Size = new System.Drawing.Size(50, 20);
-            this.pesel1c.TabIndex = 1;
-            this.pesel1c.Leave += new System.EventHandler(this.pesel1c_Leave);
-            this.pesel1c.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.pesel1c_KeyPress);
+            this.birthFatherPesel2Text.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.birthFatherPesel2Text.Location = new System.Drawing.Point(66, 0);
+            this.birthFatherPesel2Text.MaxLength = 3;
+            this.birthFatherPesel2Text.Name = "birthFatherPesel2Text";
+            this.birthFatherPesel2Text.Size = new System.Drawing.Size(50, 20);
+            this.birthFatherPesel2Text.TabIndex = 1;
+            this.birthFatherPesel2Text.Leave += new System.EventHandler(this.birthFatherPesel2Text_Leave);
+            this.birthFatherPesel2Text.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.birthFatherPesel2Text_KeyPress);
             // 
             // birthFatherPesel1
             // 

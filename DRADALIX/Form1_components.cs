@@ -225,7 +225,7 @@ namespace DRADALIX
 		{
 			FillPeselControlCode(deathPesel1.Text, (int)deathPesel2.Value, deathPesel3.SelectedItem, deathPesel4);
 			// The number is shown with three digits, so 7 becomes "007".
-			pesel4.Text = string.Format("{0:000}", deathPesel2.Value);
+			deathPesel2Text.Text = string.Format("{0:000}", deathPesel2.Value);
 		}
 
 		// grupa 'Dane zmarłego' > 'PESEL' > 'Płeć'
@@ -915,12 +915,12 @@ namespace DRADALIX
 		#endregion
 
         // grupa 'Dane aktu urodzenia' > 'PESEL' > 'Nr - pole tekstowe
-        private void pesel1_Leave(object sender, EventArgs e)
+        private void birthMotherPesel2Text_Leave(object sender, EventArgs e)
         {
             // Exactly three digits are accepted, so "045" becomes 45. Anything else shows the
             // message and sets the number to 0.
             int number;
-            if (pesel1.Text.Length == 3 && int.TryParse(pesel1.Text, System.Globalization.NumberStyles.None, null, out number))
+            if (birthMotherPesel2Text.Text.Length == 3 && int.TryParse(birthMotherPesel2Text.Text, System.Globalization.NumberStyles.None, null, out number))
             {
                 birthMotherPesel2.Value = number;
             }
@@ -930,33 +930,33 @@ namespace DRADALIX
                 birthMotherPesel2.Value = 0;
                 // Focus is returned only when something was typed, so the user can leave an empty
                 // field without being trapped in it.
-                if (pesel1.Text.Length != 0)
+                if (birthMotherPesel2Text.Text.Length != 0)
                 {
-                    pesel1.Focus();
-                    pesel1.SelectAll();
+                    birthMotherPesel2Text.Focus();
+                    birthMotherPesel2Text.SelectAll();
                 }
 
             }
         }
 
         // grupa 'Dane aktu urodzenia' > 'PESEL' > 'Nr - pole tekstowe
-        private void pesel1_KeyPress(object sender, KeyPressEventArgs e)
+        private void birthMotherPesel2Text_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only digits and Backspace (code 8) are accepted. All other keys are discarded.
             e.Handled = !(char.IsNumber(e.KeyChar) || e.KeyChar == 8);
         }
         // grupa 'Dane aktu urodzenia' > 'PESEL' > 'Nr - pole tekstowe
-        private void pesel1b_KeyPress(object sender, KeyPressEventArgs e)
+        private void birthChildPesel2Text_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = !(char.IsNumber(e.KeyChar) || e.KeyChar == 8);
         }
         // grupa 'Dane aktu urodzenia' > 'PESEL' > 'Nr - pole tekstowe
-        private void pesel1b_Leave(object sender, EventArgs e)
+        private void birthChildPesel2Text_Leave(object sender, EventArgs e)
         {
-            // This follows the same three-digit rule as pesel1_Leave, but writes the child's PESEL
+            // This follows the same three-digit rule as birthMotherPesel2Text_Leave, but writes the child's PESEL
             // number.
             int number;
-            if (pesel1b.Text.Length == 3 && int.TryParse(pesel1b.Text, System.Globalization.NumberStyles.None, null, out number))
+            if (birthChildPesel2Text.Text.Length == 3 && int.TryParse(birthChildPesel2Text.Text, System.Globalization.NumberStyles.None, null, out number))
             {
                 birthChildPesel2.Value = number;
             }
@@ -964,25 +964,25 @@ namespace DRADALIX
             {
                 MessageBox.Show("Proszę podać poprawny numer PESEL. W pole nalezy wpisać 3 cyfry występujące po dacie urodzenia.");
                 birthChildPesel2.Value = 0;
-                if (pesel1b.Text.Length != 0)
+                if (birthChildPesel2Text.Text.Length != 0)
                 {
-                    pesel1b.Focus();
-                    pesel1b.SelectAll();
+                    birthChildPesel2Text.Focus();
+                    birthChildPesel2Text.SelectAll();
                 }
 
             }
         }
        
-        private void pesel1c_KeyPress(object sender, KeyPressEventArgs e)
+        private void birthFatherPesel2Text_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = !(char.IsNumber(e.KeyChar) || e.KeyChar == 8);
         }
 
-        private void pesel1c_Leave(object sender, EventArgs e)
+        private void birthFatherPesel2Text_Leave(object sender, EventArgs e)
         {
             // This follows the same three-digit rule, but writes the father's PESEL number.
             int number;
-            if (pesel1c.Text.Length == 3 && int.TryParse(pesel1c.Text, System.Globalization.NumberStyles.None, null, out number))
+            if (birthFatherPesel2Text.Text.Length == 3 && int.TryParse(birthFatherPesel2Text.Text, System.Globalization.NumberStyles.None, null, out number))
             {
                 birthFatherPesel2.Value = number;
             }
@@ -990,24 +990,24 @@ namespace DRADALIX
             {
                 MessageBox.Show("Proszę podać poprawny numer PESEL. W pole nalezy wpisać 3 cyfry występujące po dacie urodzenia.");
                 birthFatherPesel2.Value = 0;
-                if (pesel1c.Text.Length != 0)
+                if (birthFatherPesel2Text.Text.Length != 0)
                 {
-                    pesel1c.Focus();
-                    pesel1c.SelectAll();
+                    birthFatherPesel2Text.Focus();
+                    birthFatherPesel2Text.SelectAll();
                 }
             }
         }
 
-        private void pesel2_KeyPress(object sender, KeyPressEventArgs e)
+        private void marriageManPesel2Text_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = !(char.IsNumber(e.KeyChar) || e.KeyChar == 8);
         }
 
-        private void pesel2_Leave(object sender, EventArgs e)
+        private void marriageManPesel2Text_Leave(object sender, EventArgs e)
         {
             // This follows the same three-digit rule, but writes the husband's PESEL number.
             int number;
-            if (pesel2.Text.Length == 3 && int.TryParse(pesel2.Text, System.Globalization.NumberStyles.None, null, out number))
+            if (marriageManPesel2Text.Text.Length == 3 && int.TryParse(marriageManPesel2Text.Text, System.Globalization.NumberStyles.None, null, out number))
             {
                 marriageManPesel2.Value = number;
             }
@@ -1015,15 +1015,15 @@ namespace DRADALIX
             {
                 MessageBox.Show("Proszę podać poprawny numer PESEL. W pole nalezy wpisać 3 cyfry występujące po dacie urodzenia.");
                 marriageManPesel2.Value = 0;
-                if (pesel2.Text.Length != 0)
+                if (marriageManPesel2Text.Text.Length != 0)
                 {
-                    pesel2.Focus();
-                    pesel2.SelectAll();
+                    marriageManPesel2Text.Focus();
+                    marriageManPesel2Text.SelectAll();
                 }
             }
         }
 
-        private void pesel3_KeyPress(object sender, KeyPressEventArgs e)
+        private void marriageWomanPesel2Text_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = !(char.IsNumber(e.KeyChar) || e.KeyChar == 8);
         }

@@ -695,7 +695,7 @@ namespace DRADALIX
             // 
             // deathPesel
             // 
-            this.deathPesel.Controls.Add(this.pesel4);
+            this.deathPesel.Controls.Add(this.deathPesel2Text);
             this.deathPesel.Controls.Add(this.deathPesel1);
             this.deathPesel.Controls.Add(this.deathPesel4);
             this.deathPesel.Controls.Add(this.deathPesel3);
@@ -704,16 +704,16 @@ namespace DRADALIX
             this.deathPesel.Size = new System.Drawing.Size(193, 21);
             this.deathPesel.TabIndex = 5;
             // 
-            // pesel4
+            // deathPesel2Text
             // 
-            this.pesel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.pesel4.Location = new System.Drawing.Point(65, 0);
-            this.pesel4.MaxLength = 3;
-            this.pesel4.Name = "pesel4";
-            this.pesel4.Size = new System.Drawing.Size(50, 20);
-            this.pesel4.TabIndex = 1;
-            this.pesel4.Leave += new System.EventHandler(this.pesel4_Leave);
-            this.pesel4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.pesel4_KeyPress);
+            this.deathPesel2Text.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.deathPesel2Text.Location = new System.Drawing.Point(65, 0);
+            this.deathPesel2Text.MaxLength = 3;
+            this.deathPesel2Text.Name = "deathPesel2Text";
+            this.deathPesel2Text.Size = new System.Drawing.Size(50, 20);
+            this.deathPesel2Text.TabIndex = 1;
+            this.deathPesel2Text.Leave += new System.EventHandler(this.deathPesel2Text_Leave);
+            this.deathPesel2Text.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.deathPesel2Text_KeyPress);
             // 
             // deathPesel1
             // 

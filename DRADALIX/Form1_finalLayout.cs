@@ -111,7 +111,7 @@ namespace DRADALIX
             // 
             // marriageManPesel
             // 
-            marriageManPesel.Controls.Add(pesel2);
+            marriageManPesel.Controls.Add(marriageManPesel2Text);
             marriageManPesel.Controls.Add(marriageManPesel1);
             marriageManPesel.Controls.Add(marriageManPesel3);
             marriageManPesel.Controls.Add(marriageManPesel4);
@@ -120,16 +120,16 @@ namespace DRADALIX
             marriageManPesel.Size = new System.Drawing.Size(193, 21);
             marriageManPesel.TabIndex = 1;
             // 
-            // pesel2
+            // marriageManPesel2Text
             // 
-            pesel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            pesel2.Location = new System.Drawing.Point(66, 0);
-            pesel2.MaxLength = 3;
-            pesel2.Name = "pesel2";
-            pesel2.Size = new System.Drawing.Size(50, 20);
-            pesel2.TabIndex = 1;
-            pesel2.Leave += new System.EventHandler(this.pesel2_Leave);
-            pesel2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.pesel2_KeyPress);
+            marriageManPesel2Text.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            marriageManPesel2Text.Location = new System.Drawing.Point(66, 0);
+            marriageManPesel2Text.MaxLength = 3;
+            marriageManPesel2Text.Name = "marriageManPesel2Text";
+            marriageManPesel2Text.Size = new System.Drawing.Size(50, 20);
+            marriageManPesel2Text.TabIndex = 1;
+            marriageManPesel2Text.Leave += new System.EventHandler(this.marriageManPesel2Text_Leave);
+            marriageManPesel2Text.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.marriageManPesel2Text_KeyPress);
             // 
             // marriageManPesel1
             // 

@@ -371,8 +371,8 @@ namespace DRADALIX
 
 			// Workaround for bug in Mono 1.1.13 version.
 			// Mono's ComboBox doesn't set selected item to null.
-			pesel2.Text = "";
-			pesel3.Text = "";
+			marriageManPesel2Text.Text = "";
+			marriageWomanPesel2Text.Text = "";
 
 			ReadMarriage(
 				MarriageHeadDistrict, MarriageHeadDocYear.Value, MarriageHeadDocNumber.Value, false);
@@ -389,12 +389,12 @@ namespace DRADALIX
 		{
 			// When a PESEL field is enabled it must not be empty. If it is disabled, because the
 			// PESEL is unknown or foreign, the check is skipped.
-			if (pesel2.Text.Length == 0 && pesel2.Enabled)
+			if (marriageManPesel2Text.Text.Length == 0 && marriageManPesel2Text.Enabled)
 			{
 				MessageBox.Show("Proszę podać poprawny Nr ewidencyjny PESEL mężczyzny.");
 				return;
 			}
-			if (pesel3.Text.Length == 0 && pesel3.Enabled)
+			if (marriageWomanPesel2Text.Text.Length == 0 && marriageWomanPesel2Text.Enabled)
 			{
 				MessageBox.Show("Proszę podać poprawny Nr ewidencyjny PESEL kobiety.");
 				return;
@@ -540,7 +540,7 @@ namespace DRADALIX
 
 			// Workaround for bug in Mono 1.1.13 version.
 			// Mono's ComboBox doesn't set selected item to null.
-			pesel4.Text = "";
+			deathPesel2Text.Text = "";
 
 			ReadDeath(
 				DeathHeadDistrict,
@@ -556,7 +556,7 @@ namespace DRADALIX
 
 		private void deathSaveButton_Click(object sender, EventArgs e)
 		{
-			if (pesel4.Text.Length == 0 && pesel4.Enabled)
+			if (deathPesel2Text.Text.Length == 0 && deathPesel2Text.Enabled)
 			{
 				MessageBox.Show("Proszę podać poprawny Nr ewidencyjny PESEL.");
 				return;
@@ -595,9 +595,9 @@ namespace DRADALIX
 
 			// Workaround for bug in Mono 1.1.13 version.
 			// Mono's ComboBox doesn't set selected item to null.
-			pesel1.Text = "";
-			pesel1b.Text = "";
-			pesel1c.Text = "";
+			birthMotherPesel2Text.Text = "";
+			birthChildPesel2Text.Text = "";
+			birthFatherPesel2Text.Text = "";
 
 			ReadBirth(
 				BirthHeadDistrict, BirthHeadDocYear.Value, BirthHeadDocNumber.Value, false);
@@ -612,17 +612,17 @@ namespace DRADALIX
 
 		private void birthSaveButton_Click(object sender, EventArgs e)
 		{
-			if (pesel1b.Text.Length == 0 && pesel1b.Enabled)
+			if (birthChildPesel2Text.Text.Length == 0 && birthChildPesel2Text.Enabled)
 			{
 				MessageBox.Show("Proszę podać poprawny Nr ewidencyjny PESEL dziecka.");
 				return;
 			}
-			if (pesel1.Text.Length == 0 && pesel1.Enabled)
+			if (birthMotherPesel2Text.Text.Length == 0 && birthMotherPesel2Text.Enabled)
 			{
 				MessageBox.Show("Proszę podać poprawny Nr ewidencyjny PESEL matki.");
 				return;
 			}
-			if (pesel1c.Text.Length == 0 && pesel1c.Enabled)
+			if (birthFatherPesel2Text.Text.Length == 0 && birthFatherPesel2Text.Enabled)
 			{
 				MessageBox.Show("Proszę podać poprawny Nr ewidencyjny PESEL ojca.");
 				return;
@@ -769,7 +769,7 @@ namespace DRADALIX
 		private void birthChildPesel2_ValueChanged(object sender, EventArgs e)
 		{
 			FillPeselControlCode(birthChildPesel1.Text, (int)birthChildPesel2.Value, birthChildPesel3.SelectedItem, birthChildPesel4);
-			pesel1b.Text = string.Format("{0:000}", birthChildPesel2.Value);
+			birthChildPesel2Text.Text = string.Format("{0:000}", birthChildPesel2.Value);
 		}
 
 		private void birthChildPesel3_SelectedIndexChanged(object sender, EventArgs e)
@@ -787,7 +787,7 @@ namespace DRADALIX
 		private void birthMotherPesel2_ValueChanged(object sender, EventArgs e)
 		{
 			FillPeselControlCode(birthMotherPesel1.Text, (int)birthMotherPesel2.Value, birthMotherPesel3.SelectedItem, birthMotherPesel4);
-			pesel1.Text = string.Format("{0:000}", birthMotherPesel2.Value);
+			birthMotherPesel2Text.Text = string.Format("{0:000}", birthMotherPesel2.Value);
 			FillPluralBirthMotherPesel();
 		}
 
@@ -805,7 +805,7 @@ namespace DRADALIX
 		private void birthFatherPesel2_ValueChanged(object sender, EventArgs e)
 		{
 			FillPeselControlCode(birthFatherPesel1.Text, (int)birthFatherPesel2.Value, birthFatherPesel3.SelectedItem, birthFatherPesel4);
-			pesel1c.Text = string.Format("{0:000}", birthFatherPesel2.Value);
+			birthFatherPesel2Text.Text = string.Format("{0:000}", birthFatherPesel2.Value);
 		}
 
 		private void birthFatherPesel3_SelectedIndexChanged(object sender, EventArgs e)
@@ -944,9 +944,9 @@ namespace DRADALIX
 		private void marriageManPesel2_ValueChanged(object sender, EventArgs e)
 		{
 			FillPeselControlCode(marriageManPesel1.Text, (int)marriageManPesel2.Value, marriageManPesel3.SelectedItem, marriageManPesel4);
-			// The middle PESEL part is copied to pesel2 as three digits, for example 7 becomes
+			// The middle PESEL part is copied to marriageManPesel2Text as three digits, for example 7 becomes
 			// "007". This is the text that the save check tests.
-			pesel2.Text = string.Format("{0:000}", marriageManPesel2.Value);
+			marriageManPesel2Text.Text = string.Format("{0:000}", marriageManPesel2.Value);
 		}
 
 		private void marriageManPesel3_SelectedIndexChanged(object sender, EventArgs e)
@@ -962,7 +962,7 @@ namespace DRADALIX
 		private void marriageWomanPesel2_ValueChanged(object sender, EventArgs e)
 		{
 			FillPeselControlCode(marriageWomanPesel1.Text, (int)marriageWomanPesel2.Value, marriageWomanPesel3.SelectedItem, marriageWomanPesel4);
-			pesel3.Text = string.Format("{0:000}", marriageWomanPesel2.Value);
+			marriageWomanPesel2Text.Text = string.Format("{0:000}", marriageWomanPesel2.Value);
 		}
 
 		private void marriageWomanPesel3_SelectedIndexChanged(object sender, EventArgs e)

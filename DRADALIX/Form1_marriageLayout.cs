@@ -731,7 +731,7 @@ namespace DRADALIX
             // 
             // marriageWomanPesel
             // 
-            this.marriageWomanPesel.Controls.Add(this.pesel3);
+            this.marriageWomanPesel.Controls.Add(this.marriageWomanPesel2Text);
             this.marriageWomanPesel.Controls.Add(this.marriageWomanPesel1);
             this.marriageWomanPesel.Controls.Add(this.marriageWomanPesel3);
             this.marriageWomanPesel.Controls.Add(this.marriageWomanPesel4);
@@ -740,16 +740,16 @@ namespace DRADALIX
             this.marriageWomanPesel.Size = new System.Drawing.Size(193, 21);
             this.marriageWomanPesel.TabIndex = 1;
             // 
-            // pesel3
+            // marriageWomanPesel2Text
             // 
-            this.pesel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.pesel3.Location = new System.Drawing.Point(66, 0);
-            this.pesel3.MaxLength = 3;
-            this.pesel3.Name = "pesel3";
-            this.pesel3.Size = new System.Drawing.Size(50, 20);
-            this.pesel3.TabIndex = 1;
-            this.pesel3.Leave += new System.EventHandler(this.pesel3_Leave);
-            this.pesel3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.pesel3_KeyPress);
+            this.marriageWomanPesel2Text.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.marriageWomanPesel2Text.Location = new System.Drawing.Point(66, 0);
+            this.marriageWomanPesel2Text.MaxLength = 3;
+            this.marriageWomanPesel2Text.Name = "marriageWomanPesel2Text";
+            this.marriageWomanPesel2Text.Size = new System.Drawing.Size(50, 20);
+            this.marriageWomanPesel2Text.TabIndex = 1;
+            this.marriageWomanPesel2Text.Leave += new System.EventHandler(this.marriageWomanPesel2Text_Leave);
+            this.marriageWomanPesel2Text.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.marriageWomanPesel2Text_KeyPress);
             // 
             // marriageWomanPesel1
             // 

@@ -7,11 +7,11 @@ namespace DRADALIX {
          
 		#region PESEL
 
-		private void pesel3_Leave(object sender, System.EventArgs e) {
+		private void marriageWomanPesel2Text_Leave(object sender, System.EventArgs e) {
 			// Leading zeros are dropped in the numeric field, so "045" is stored as 45. Anything
 			// but three digits (pasted letters, other scripts' digits) gets the message.
 			int number;
-			if (pesel3.Text.Length == 3 && int.TryParse(pesel3.Text, System.Globalization.NumberStyles.None, null, out number))
+			if (marriageWomanPesel2Text.Text.Length == 3 && int.TryParse(marriageWomanPesel2Text.Text, System.Globalization.NumberStyles.None, null, out number))
 				marriageWomanPesel2.Value = number;
 			else {
 				System.Windows.Forms.MessageBox.Show("Proszę podać poprawny numer PESEL. W pole nalezy wpisać 3 cyfry występujące po dacie urodzenia.");
@@ -19,9 +19,9 @@ namespace DRADALIX {
 				marriageWomanPesel2.Value = 0;
 				// An empty field is reset and left without refocusing; only a partly filled field
 				// keeps focus with its text selected for retyping.
-				if (pesel3.Text.Length != 0) {
-					pesel3.Focus();
-					pesel3.SelectAll();
+				if (marriageWomanPesel2Text.Text.Length != 0) {
+					marriageWomanPesel2Text.Focus();
+					marriageWomanPesel2Text.SelectAll();
 				}
 			}
 		}
@@ -30,22 +30,22 @@ namespace DRADALIX {
 		// pesel
 		//
 
-		private void pesel4_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) {
+		private void deathPesel2Text_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) {
 			// Backspace is let through so typed digits can still be erased.
 			e.Handled = ! System.Char.IsNumber(e.KeyChar) && e.KeyChar != '\b';
 		}
 
-		private void pesel4_Leave(object sender, System.EventArgs e) {
+		private void deathPesel2Text_Leave(object sender, System.EventArgs e) {
 			int number;
-			if (pesel4.Text.Length == 3 && int.TryParse(pesel4.Text, System.Globalization.NumberStyles.None, null, out number))
+			if (deathPesel2Text.Text.Length == 3 && int.TryParse(deathPesel2Text.Text, System.Globalization.NumberStyles.None, null, out number))
 				deathPesel2.Value = number;
 			else {
 				System.Windows.Forms.MessageBox.Show("Proszę podać poprawny numer PESEL. W pole nalezy wpisać 3 cyfry występujące po dacie urodzenia.");
 
 				deathPesel2.Value = 0;
-				if (pesel4.Text.Length != 0) {
-					pesel4.Focus();
-					pesel4.SelectAll();
+				if (deathPesel2Text.Text.Length != 0) {
+					deathPesel2Text.Focus();
+					deathPesel2Text.SelectAll();
 				}
 			}
 		}

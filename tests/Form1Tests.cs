@@ -502,7 +502,7 @@ namespace DRADALIX.Tests
 
                 // A PESEL number box left with three characters that are not all digits (pasted,
                 // or digits of another script, which the key filter lets through) is refused.
-                foreach (string box in new[] { "pesel3", "pesel4" })
+                foreach (string box in new[] { "marriageWomanPesel2Text", "deathPesel2Text" })
                 {
                     ((TextBox)Get(form, box)).Text = "\u0661\u0662\u0663";
                     typeof(Form1).GetMethod(box + "_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
