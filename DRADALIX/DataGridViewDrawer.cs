@@ -1,10 +1,6 @@
 using System.Windows.Forms;
-using DRADALIX.Properties;
 using System;
-using System.Data.SqlClient;
 using System.Drawing;
-using System.Security.Permissions;
-using System.Drawing.Printing;
 namespace DRADALIX
 {
     //---------------------------------------------------------------------------------------

@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using DRADALIX.pl.gov.stat.form;
 using System.Xml;

@@ -1,18 +1,12 @@
 namespace DRADALIX
 {
-    using System.Collections;
-    using System.ComponentModel;
-    using System.Windows.Forms;
-    using ElleNia.Components.Forms;
-
     /// <summary>
     /// Klasa formy głównej.
     /// </summary>
     public partial class Form1 : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Administration data for this form. Nothing shown here sets it, so code that reads it
-        /// must not assume it is non-null.
+        /// Administration data for this form, read (or, on the first run, created) in Form1_Load.
         /// </summary>
         private AdministrationData adminData;
         /// <summary>

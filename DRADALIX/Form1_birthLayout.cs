@@ -1,11 +1,4 @@
-using System;
-using FormatNumericUpDown;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Resources;
 using System.Windows.Forms;
-using ElleNia.Components.Forms;
-using System.Security.Cryptography;
 
 namespace DRADALIX {
     /// <summary>

@@ -1,10 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Drawing.Printing;
-
-using ElleNia.Components.Forms;
-
-using FormatNumericUpDown;
 
 namespace DRADALIX
 {
@@ -1148,8 +1143,6 @@ namespace DRADALIX
         }
         #endregion
         #endregion
-        #region Death
-        #endregion Death
 
         #endregion
 

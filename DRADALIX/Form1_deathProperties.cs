@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Data.SqlClient;
-using System.IO;
-using System.Web.Services.Protocols;
 
 namespace DRADALIX
 {

@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.ComponentModel;
-using System.Xml.Serialization;
 
 namespace DRADALIX
 {

@@ -1,15 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data.SqlClient;
-using System.Drawing;
-using System.Drawing.Printing;
-using System.Net.Sockets;
-using System.Web.Services.Protocols;
-using System.Windows.Forms;
-using ElleNia.Components.Forms;
-using FormatNumericUpDown;
-
 namespace DRADALIX
 {
     public partial class Form1 : System.Windows.Forms.Form

@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Security.Cryptography;
 using System.Windows.Forms;
 
 namespace DRADALIX
@@ -10,7 +8,6 @@ namespace DRADALIX
 
         #region PoleMalzenstwa
 
-        // Section: Wpis aktu małżeństwa
  #region NrDokumentuMalz
 
         private int MarriageDocYear
@@ -134,8 +131,6 @@ namespace DRADALIX
         }
         #endregion Wyznanie
 
-
-        // Section: Mężczyzna
 
         #region MezczyznaDataUrodzenia
 
